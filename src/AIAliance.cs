@@ -23,7 +23,7 @@ public class AIAliance : MonoBehaviour {
 	public void SupMoney_UpDate() {
 		// A zero amount does nothing: no database writes and the panel stays open.
 		if (System.Convert.ToInt32(SupMoney.value) != 0) {
-			int PlayerCountryID = PlayerPrefs.GetInt("CountryID",0);
+			int PlayerCountryID = PlayerPrefs.GetInt("PlayerCountryID",0);
 			int Language = PlayerPrefs.GetInt("Language",0);
 			db = new SqliteConnection ("Data Source=" + Application.persistentDataPath + "/Data.db");
 			db.Open ();
@@ -50,7 +50,7 @@ public class AIAliance : MonoBehaviour {
 
 	public void Aliance_Support() {
 		
-		int PlayerCountryID = PlayerPrefs.GetInt("CountryID",0);
+		int PlayerCountryID = PlayerPrefs.GetInt("PlayerCountryID",0);
 		
 		// Only opens for a country other than the player's own.
 		if (GOR.iSelectCountryID != PlayerCountryID) {
@@ -73,7 +73,7 @@ public class AIAliance : MonoBehaviour {
 
 	public void Aliance_Invite() {
 		
-		int PlayerCountryID = PlayerPrefs.GetInt("CountryID",0);
+		int PlayerCountryID = PlayerPrefs.GetInt("PlayerCountryID",0);
 		int Language = PlayerPrefs.GetInt("Language",0);
 		
 		if (GOR.iSelectCountryID != PlayerCountryID) {
@@ -124,7 +124,7 @@ public class AIAliance : MonoBehaviour {
 
 	public void Aliance_Join() {
 		
-		int PlayerCountryID = PlayerPrefs.GetInt("CountryID",0);
+		int PlayerCountryID = PlayerPrefs.GetInt("PlayerCountryID",0);
 		int Language = PlayerPrefs.GetInt("Language",0);
 		
 		if (GOR.iSelectCountryID != PlayerCountryID) {
@@ -187,7 +187,7 @@ public class AIAliance : MonoBehaviour {
 
 	public void Aliance_Quit() {
 		
-		int PlayerCountryID = PlayerPrefs.GetInt("CountryID",0);
+		int PlayerCountryID = PlayerPrefs.GetInt("PlayerCountryID",0);
 		int Language = PlayerPrefs.GetInt("Language",0);
 		
 		// Quitting only applies when the player's own country is selected.

@@ -215,8 +215,7 @@ public class AIWar : MonoBehaviour {
 							// garrison on its own.
 							if(carmyloss>=ecaa+ecar+ecaf+ecan){
 								// Ownership passes to the attacker and the garrison is cleared.
-								// Armor is not listed, so it keeps its old value.
-								GOR.ISE.DBCN("UPDATE Map_update SET Capital=0,CountryID = "+CouID+",Army = 0,Forces = 0,Navy = 0,Recruit=1 Where CityID = "+Enemy1+"");
+								GOR.ISE.DBCN("UPDATE Map_update SET Capital=0,CountryID = "+CouID+",Army = 0,Armor = 0,Forces = 0,Navy = 0,Recruit=1 Where CityID = "+Enemy1+"");
 								if(CouEName == "Walker"){
 									// Cities taken from the 'Walker' nation get this marking after
 									// the general capture update, so it overrides Capital and
@@ -232,12 +231,13 @@ public class AIWar : MonoBehaviour {
 									GOR.ISE.DBCN(" DELETE FROM Country_update Where CountryID ="+ECouID);
 									GOR.ISE.DBCN(" DELETE FROM MapArmy_update Where CountryID ="+ECouID);
 								}
-								// The winning army moves into the city's garrison. 'R' has no case
-								// here, so an armor army's troops are dropped when the army row is
-								// deleted below.
+								// The winning army moves into the city's garrison by service.
 								switch(AS){
 									case "A":
 										GOR.ISE.DBCN("UPDATE Map_update SET Army = Army+"+ArmyNumber+" Where CityID = "+Enemy1+"");
+										break;
+									case "R":
+										GOR.ISE.DBCN("UPDATE Map_update SET Armor = Armor+"+ArmyNumber+" Where CityID = "+Enemy1+"");
 										break;
 									case "F":
 										GOR.ISE.DBCN("UPDATE Map_update SET Forces = Forces+"+ArmyNumber+" Where CityID = "+Enemy1+"");
@@ -289,16 +289,14 @@ public class AIWar : MonoBehaviour {
 				}else{
 					//*/Enemy2
 					GOR.ISE.DBCR3("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID= "+CouID);
-					// The minimum resets for each of the nation's own cities, but SECity does not.
-					// The city written out is the last one that found any enemy inside the cap,
-					// not the nearest one overall.
+					// The target is the enemy city nearest to any of the nation's own cities.
 					SECity = 0;
+					// This is the largest distance that counts. With no enemy city that near,
+					// SECity stays 0 and Enemy1 is set to 0.
+					float min = 16500;
 					while(GOR.ISE.dbReader3.Read()){
 						float caxis = GOR.ISE.dbReader3.GetFloat(GOR.ISE.dbReader3.GetOrdinal("x_axis"));
 						float caxis2 = GOR.ISE.dbReader3.GetFloat(GOR.ISE.dbReader3.GetOrdinal("y_axis"));
-						// This is the largest distance that counts. With no enemy city that near,
-						// SECity stays 0 and Enemy1 is set to 0.
-						float min = 16500;
 						Vector3 CSiAxis = new Vector3(caxis,caxis2,0);
 						if(CAliance==0){
 							GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID);							
@@ -329,10 +327,10 @@ public class AIWar : MonoBehaviour {
 					if(Enemy1 == 0 && Policy == 5){
 						GOR.ISE.DBCR3("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID= "+CouID);
 						SECity = 0;
+						float min = 16500;
 						while(GOR.ISE.dbReader3.Read()){
 							float caxis = GOR.ISE.dbReader3.GetFloat(GOR.ISE.dbReader3.GetOrdinal("x_axis"));
 							float caxis2 = GOR.ISE.dbReader3.GetFloat(GOR.ISE.dbReader3.GetOrdinal("y_axis"));
-							float min = 16500;
 							Vector3 CSiAxis = new Vector3(caxis,caxis2,0);
 							if(CAliance==0){
 								GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID);							

@@ -4,7 +4,6 @@ using System.Data.Common;
 using Mono.Data.Sqlite;
 using System;
 
-using ArabicSupport;
 using UnityEngine.Advertisements;
 
 

@@ -1,14 +1,9 @@
-using FrostweepGames.Plugins.GoogleCloud.TextToSpeech;
 using System;
 using Mono.Data.Sqlite;
 using System.Net.Sockets;
-using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using LitJson;
-using ArabicSupport;
-using GoogleARCore;
 using UnityEngine.Advertisements;
 
 public class DataV1_3_0 : MonoBehaviour

@@ -185,6 +185,7 @@ public class EvenBuild : MonoBehaviour {
 				GOR.iArmyActType = 2;
 				GOR.iSelectCityID = Convert.ToInt16 (this.transform.parent.name);
 				GOR.iCityArmysNum=GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Army"));
+				GOR.iCityArmorNum=GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Armor"));
 				GOR.iCityForcesNum=GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Forces"));
 				GOR.iCityNavyNum=GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Navy"));
 
@@ -195,9 +196,8 @@ public class EvenBuild : MonoBehaviour {
 				int iArmyFPower = System.Convert.ToInt32 (GOR.g_sArmyFPower [GOR.ISE.dbReader.GetInt16 (GOR.ISE.dbReader.GetOrdinal ("FLevel"))]);
 				int iArmyNPower = System.Convert.ToInt32 (GOR.g_sArmyNPower [GOR.ISE.dbReader.GetInt16 (GOR.ISE.dbReader.GetOrdinal ("NLevel"))]);
 
-				// Army count is multiplied by both the A and R powers and Armor is not used, so
-				// changing this changes attack totals.
-				GOR.iBeSelectArmyPower = GOR.iCityArmysNum*iArmyAPower+GOR.iCityArmysNum*iArmyRPower+GOR.iCityForcesNum*iArmyFPower+GOR.iCityNavyNum*iArmyNPower;
+				// Each garrison is multiplied by its own service's power, as AIWar does for the same sum.
+				GOR.iBeSelectArmyPower = GOR.iCityArmysNum*iArmyAPower+GOR.iCityArmorNum*iArmyRPower+GOR.iCityForcesNum*iArmyFPower+GOR.iCityNavyNum*iArmyNPower;
 
 				// Child 0 of the city object is expected to be its TextMesh and child 1 its flag
 				// SpriteRenderer.

@@ -26,8 +26,10 @@ public class IAPConfig : MonoBehaviour
             switch (product.definition.id)
             {
                 case "v1.0 Series Close AD Permanent":
+                    CloseADPermanent();
                     break;
                 case "Close AD A Week":
+                    CloseADAWeek();
                     break;
                 default:
                     break;

@@ -81,6 +81,7 @@ public class IniStart : MonoBehaviour
 		string dataVer=Convert.ToString(ISE.sqlObj);
 		ISE.db.Close();
 		DataVerExe.ExeUpdata(dataVer);    //根据数据版本进行更新
+		ssdk.shareHandler = ShareResultHandler;    //分享结果回调
 		
 		// GameYear是否已被改变过确定是否已经开始游戏
 		iGameYear = PlayerPrefs.GetInt("GameYear", 0);
@@ -348,6 +349,15 @@ public class IniStart : MonoBehaviour
 			ui_loading.SetActive(true);
 			SceneManager.LoadScene("Main");
 		}
+	}
+
+	/// <summary>
+	/// 继续已保存的游戏
+	/// </summary>
+	public void ContinueGame()
+	{
+		ui_loading.SetActive(true);
+		SceneManager.LoadScene("Main");
 	}
 
     /// <summary>

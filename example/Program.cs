@@ -1,0 +1,18 @@
+// The player example's start: "Start" by default, or the scene named as the argument ("Editor"); then one
+// typed action a line on standard input (see README.md).
+using System;
+
+static class Program
+{
+	static void Main(string[] args)
+	{
+		Player player = new Player(Environment.GetEnvironmentVariable("PLAYER_DATA") ?? "PlayerData", AppContext.BaseDirectory.TrimEnd('/'));
+		player.Start(args.Length > 0 ? args[0] : "Start");
+		string line;
+		while ((line = Console.ReadLine()) != null)
+		{
+			try { player.Do(line); }
+			catch (Exception e) { Console.WriteLine("error: " + e.Message); }
+		}
+	}
+}

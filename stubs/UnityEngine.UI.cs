@@ -1,0 +1,73 @@
+// Unity UI stand-in (namespace UnityEngine.UI): plain controls holding the values the game's scripts read and
+// write. Setting a value in code fires no event; nothing is drawn.
+using System.Collections.Generic;
+
+namespace UnityEngine.UI
+{
+	public class Graphic : Behaviour
+	{
+		public Color color = Color.white;
+	}
+
+	public class Text : Graphic
+	{
+		public string text = "";
+	}
+
+	public class Image : Graphic
+	{
+		public Sprite sprite;
+		/// <summary>Whether a hit at the point counts; the whole rect does.</summary>
+		public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera) { return true; }
+	}
+
+	public class RawImage : Graphic
+	{
+		public Texture texture;
+	}
+
+	public class Toggle : Behaviour
+	{
+		public bool isOn;
+	}
+
+	public class Slider : Behaviour
+	{
+		float _value;
+		public float minValue;
+		float _maxValue = 1;
+		/// <summary>Kept within minValue and maxValue.</summary>
+		public float value { get { return _value; } set { _value = Mathf.Clamp(value, minValue, _maxValue); } }
+		public float maxValue { get { return _maxValue; } set { _maxValue = value; this.value = _value; } }
+	}
+
+	public class InputField : Behaviour
+	{
+		public string text = "";
+	}
+
+	public class Dropdown : Behaviour
+	{
+		public class OptionData
+		{
+			public string text;
+			public OptionData() { }
+			public OptionData(string text) { this.text = text; }
+		}
+
+		int _value;
+		public List<OptionData> options = new List<OptionData>();
+		public Text captionText = new Text();
+
+		/// <summary>The chosen option; setting it shows that option's text in captionText.</summary>
+		public int value
+		{
+			get { return _value; }
+			set
+			{
+				_value = value;
+				if (value >= 0 && value < options.Count) captionText.text = options[value].text;
+			}
+		}
+	}
+}
