@@ -248,8 +248,10 @@ public class AIWar : MonoBehaviour {
 								}
 								GOR.ISE.DBCN(" DELETE FROM MapArmy_update Where ID ="+DTID);
 								// Every nation aiming at this city loses it as a target, so each
-								// one picks a new target on a later pass.
+								// one picks a new target on a later pass; this nation's other
+								// armies stop aiming at the city it now owns.
 								GOR.ISE.DBCN("UPDATE Country_update SET Enemy1=0 Where Enemy1 = "+Enemy1);
+								Enemy1 = 0;
 							}else{
 								if(carmyloss>=ecaa){
 									GOR.ISE.DBCN("UPDATE Map_update SET Army = 0 Where  CityID = "+Enemy1+"");

@@ -31,7 +31,11 @@ public class MAP : MonoBehaviour
 	/// </summary>
 	public void MapRefresh()
 	{
-		fMapX = ((fMapX % 16384) + 16384) % 16384;
+		// Wrapped only when outside the plane: the sum with 16384 would round an in-range centre.
+		fMapX %= 16384;
+		if (fMapX < 0) {
+			fMapX += 16384;
+		}
 		int iCol = (int)Mathf.Clamp((int)System.Math.Floor(fMapX / 2048 - 0.5f), -1, 7);
 		int iRow = (int)Mathf.Clamp((int)System.Math.Floor(fMapY / 2048 - 0.5f), 0, 4);
 		int[] iNear = new int[4];

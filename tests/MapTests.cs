@@ -1,0 +1,197 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The main scene's map and armies, played as Austro-Hungary (19): its capital Vienna 59, Budapest 60, and Serbia's only city Belgrade 61 near.</summary>
+public class MapTests
+{
+	static GOR Gor { get { return Player.Find<GOR>(); } }
+	static string Msg { get { return Gor.text_msg.text; } }
+	static float F(Game g, string sql) { return Convert.ToSingle(g.Scalar(sql)); }
+
+	/// <summary>Sends n troops of a service (1 A, 2 F) from the city to the map point (screen units from the view centre).</summary>
+	static void Deploy(Game g, int city, int service, int n, string at)
+	{
+		g.Do("tap " + city, "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveServicesSelect " + service,
+			"set GOR.slider_cityArmyMoveChoiceNumber " + n, "GUIMapCity.CityArmyMoveSliderNumber",
+			"GUIMapCity.CityArmyMoveRangeRaderShow", "dblclick " + at, "GUIArmyAct.ExeDblclick");
+	}
+
+	/// <summary>Armies 1 A50000 and 2 F20 from Vienna, 3 A30000 and 4 F10 from Budapest, free once a turn has ended.</summary>
+	static Game War()
+	{
+		Game g = Game.NewGame(19);
+		Deploy(g, 59, 1, 50000, "1 -1");
+		Deploy(g, 59, 2, 20, "0 1");
+		Deploy(g, 60, 1, 30000, "1.7 1.9");
+		Deploy(g, 60, 2, 10, "1 0.5");
+		g.Do("AIOperation.Operation", "wait 3");
+		return g;
+	}
+
+	[Fact]
+	public void EnteringTheGameFillsThePanelAndCentresTheMapOnTheCapital()
+	{
+		using (Game g = new Game())
+		{
+			g.Do("set IniStart.dropdown_gameHelp 1", "IniStart.GameHelpSwitch", "IniStart.NewGame",
+				"set IniStart.dropdown_country 18", "IniStart.CountryListSelect", "IniStart.NewData");
+			GOR gor = Gor;
+			string s = g.Screen();
+			foreach (string t in new[] { "text_playerDate: 2050 - 01", "text_playerMoney: 30000", "text_playerPGDP: 30%",
+				"text_playerAGDP: 20%", "text_playerIGDP: 20%", "text_playerBGDP: 10%", "text_playerRemain: 20%",
+				"text_playerNotReCity: 4", "text_playerIncome: +1480", "text_msgHistory: January 2050" })
+				Assert.Contains(t, s);
+			Assert.True(gor.ui_msgHistory.activeSelf);
+			Assert.Equal(new[] { 1, 7, 12, 16 }, Enumerable.Range(0, 20).Where(i => gor.toggle_playerGDP[i].isOn));
+			Assert.Equal(F(g, "SELECT x_axis FROM Map where CityID=59"), gor.MAP.fMapX);
+			Assert.Equal(F(g, "SELECT y_axis FROM Map where CityID=59"), gor.MAP.fMapY);
+			Assert.Equal(new[] { "19", "20", "27", "28" }, gor.MAP.go_mapUnit.Select(u => u.name).OrderBy(n => n));
+			Assert.Contains(gor.MAP.go_mapUnit, u => u.transform.Tree().Any(t => t.gameObject.name == "59"));
+			Assert.Equal(0, gor.iPlayerFreeArmy);
+			Assert.All(gor.btnHelpPoint, b => Assert.True(b.activeSelf));
+		}
+	}
+
+	[Fact]
+	public void DragPansAndPinchZoomsWithinBounds()
+	{
+		using (Game g = Game.NewGame(19))
+		{
+			MAP map = Gor.MAP;
+			float x = map.fMapX, y = map.fMapY;
+			g.Do("drag 0 0 2 1");
+			Assert.Equal(x - 200, map.fMapX, 2);
+			Assert.Equal(y - 100, map.fMapY, 2);
+			g.Do("pinch 2 3");
+			Assert.Equal("x1.1", map.textScale.text);
+			g.Do(Enumerable.Repeat("pinch 3 2", 30).ToArray());
+			Assert.Equal(0.5f, map.iScale);
+			Assert.Equal("x0.5", map.textScale.text);
+			// At half scale a drag moves the view twice as far and loads the tiles to the west: 18 holds Caracas 114.
+			g.Do("drag 0 0 15 0");
+			Assert.Equal(x - 3200, map.fMapX, 2);
+			GameObject west = map.go_mapUnit.Single(u => u.name == "18");
+			Assert.Contains(west.transform.Tree(), t => t.gameObject.name == "114");
+			g.Do("drag 0 0 0 100");
+			Assert.Equal(501, map.fMapY);
+			g.Do(Enumerable.Repeat("pinch 2 3", 30).ToArray());
+			Assert.Equal("x3", map.textScale.text);
+		}
+	}
+
+	[Fact]
+	public void TappingACityShowsItsInformation()
+	{
+		using (Game g = Game.NewGame(19))
+		{
+			g.Do("tap 61");
+			Assert.True(Gor.ui_cityInfo.activeSelf);
+			string s = g.Screen();
+			foreach (string t in new[] { "text_cityName: Serbia·Belgrade", "text_cityType: Inland City NO.61", "text_cityPolicy: Policy: Business",
+				"text_cityIncome: Income 0", "text_cityALevel: Lv1", "text_cityAPower: 5", "text_cityANumber: 30000" })
+				Assert.Contains(t, s);
+		}
+	}
+
+	[Fact]
+	public void RecruitingTogglesOnOwnCitiesOnly()
+	{
+		using (Game g = Game.NewGame(19))
+		{
+			g.Do("tap 59", "GUIMapCity.CityArmyRecruit");
+			Assert.Equal(1L, g.Long("SELECT Recruit FROM Map where CityID=59"));
+			Assert.Equal("+1000", Gor.text_playerIncome.text);
+			Assert.Equal("Income 0", Gor.text_cityIncome.text);
+			g.Do("GUIMapCity.CityArmyRecruit");
+			Assert.Equal(0L, g.Long("SELECT Recruit FROM Map where CityID=59"));
+			Assert.Equal("+1480", Gor.text_playerIncome.text);
+			Assert.Equal("Income 480", Gor.text_cityIncome.text);
+			g.Do("tap 61", "GUIMapCity.CityArmyRecruit");
+			Assert.Equal(1L, g.Long("SELECT Recruit FROM Map where CityID=61"));
+		}
+	}
+
+	[Fact]
+	public void DeployingAnArmyChecksTroopsRangeAndRoom()
+	{
+		using (Game g = Game.NewGame(19))
+		{
+			GOR gor = Gor;
+			g.Do("tap 59", "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveSliderNumber", "GUIMapCity.CityArmyMoveRangeRaderShow");
+			Assert.Equal("Choose how many troops to send.", Msg);
+			Assert.Equal(0, gor.iMapMode);
+			g.Do("GUIMapCity.CityArmyMoveServicesSelect 2", "set GOR.slider_cityArmyMoveChoiceNumber 15",
+				"GUIMapCity.CityArmyMoveSliderNumber", "GUIMapCity.CityArmyMoveRangeRaderShow");
+			Assert.Equal(1, gor.iMapMode);
+			Assert.True(gor.sp_rangeRader.activeSelf);
+			g.Do("dblclick 6 0");
+			Assert.Equal("Out of range.", Msg);
+			g.Do("dblclick 1.3 -0.4");
+			Assert.Equal("Too close to a city or an army.", Msg);
+			Assert.False(gor.btn_actEditDBlclickTrue.activeSelf);
+			g.Do("dblclick 1 -1", "GUIArmyAct.ExeDblclick");
+			Assert.Equal("F|0|15|1|59", g.Scalar("SELECT Services||'|'||Level||'|'||Number||'|'||Action||'|'||CityID FROM MapArmy"));
+			Assert.Equal(F(g, "SELECT x_axis+100 FROM Map where CityID=59"), F(g, "SELECT x_axis FROM MapArmy"), 2);
+			Assert.Equal(5L, g.Long("SELECT Forces FROM Map where CityID=59"));
+		}
+	}
+
+	[Fact]
+	public void ArmyMovesOrStandsBy()
+	{
+		using (Game g = War())
+		{
+			GOR gor = Gor;
+			Assert.Equal(4, gor.iPlayerFreeArmy);
+			g.Do("tap 1");
+			Assert.Equal(2, gor.iMapMode);
+			Assert.True(gor.sp_rangeRader.activeSelf);
+			g.Do("dblclick 1 -2", "GUIArmyAct.ExeDblclick");
+			Assert.Equal(1L, g.Long("SELECT Action FROM MapArmy where ID=1"));
+			Assert.Equal(F(g, "SELECT y_axis-200 FROM Map where CityID=59"), F(g, "SELECT y_axis FROM MapArmy where ID=1"), 2);
+			g.Do("tap 2", "GUIArmyAct.AmryStandby");
+			Assert.Equal(1L, g.Long("SELECT Action FROM MapArmy where ID=2"));
+			Assert.Equal("Over", gor.GetComponent<GUIArmyAct>().goSelectArmy.name);
+			Assert.DoesNotContain(Player.Live(), o => o.name == "2" && o.activeInHierarchy);
+		}
+	}
+
+	[Fact]
+	public void ArmyOrdersGarrisonAttackCitiesAndArmies()
+	{
+		using (Game g = War())
+		{
+			GOR gor = Gor;
+			g.Do("tap 1", "tap 55");
+			Assert.Equal("Out of range.", Msg);
+			// Army 3 on Belgrade (30720 army at power 5, 1 armor and 2 air force at power 1): the armor at its own power (the old formula counted the army twice).
+			g.Do("MAP.ActEditQuit", "tap 3", "tap 61");
+			Assert.Equal(1, gor.iCityArmorNum);
+			Assert.Equal(30720 * 5 + 1 + 2, gor.iBeSelectArmyPower);
+			UnityEngine.Random.InitState(5);
+			g.Do("GUIArmyAct.ExeClick");
+			Assert.Equal(28720L, g.Long("SELECT Number FROM MapArmy where ID=3"));
+			Assert.Equal("20|23520|0|0", g.Scalar("SELECT CountryID||'|'||Army||'|'||Armor||'|'||Forces FROM Map where CityID=61"));
+			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=20"));
+			// Army 1 takes the weakened city; Serbia, left without a city, is removed.
+			UnityEngine.Random.InitState(7);
+			g.Do("tap 1", "tap 61", "GUIArmyAct.ExeClick");
+			Assert.Equal(19L, g.Long("SELECT CountryID FROM Map where CityID=61"));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM Country where CountryID=20"));
+			Assert.Equal("The city has fallen to us.", Msg);
+			// Army 2 garrisons Vienna.
+			g.Do("tap 2", "tap 59", "GUIArmyAct.ExeClick");
+			Assert.Equal(20L, g.Long("SELECT Forces FROM Map where CityID=59"));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where ID=2"));
+			// Army 4 (F10) attacks Russia's air force 7 (F16).
+			UnityEngine.Random.InitState(5);
+			g.Do("tap 4", "tap 7", "GUIArmyAct.ExeClick");
+			Assert.Equal("9|1|15|0", g.Scalar("SELECT group_concat(Number||'|'||Action,'|') FROM MapArmy where ID in (4,7)"));
+			Assert.True(gor.goPtc_explode_01.activeSelf);
+			g.Do("wait 2");
+			Assert.False(gor.goPtc_explode_01.activeSelf);
+		}
+	}
+}

@@ -1,0 +1,143 @@
+using System.Linq;
+using Xunit;
+
+public class TurnTests
+{
+	static long Money(Game g, int country) { return g.Long("SELECT Money FROM Country where CountryID=" + country); }
+	static long Aliance(Game g, int country) { return g.Long("SELECT Aliance FROM Country where CountryID=" + country); }
+
+	/// <summary>Taps the city and presses the button with the roll seeded; returns the message shown.</summary>
+	static string Press(Game g, string city, string button, int seed)
+	{
+		g.Do("tap " + city);
+		UnityEngine.Random.InitState(seed);
+		g.Do("AIAliance." + button);
+		return g.Screen().Split('\n').FirstOrDefault(l => l.StartsWith("text_msg: ")) ?? "";
+	}
+
+	[Fact]
+	public void DiplomacySupportsInvitesJoinsAndQuits()
+	{
+		// Japan (2); Peking (1) is China-Yuan's, Harbin (11) China-Feng's (6), Tokyo (8) the player's.
+		using (Game g = Game.NewGame(2))
+		{
+			long yuan = Money(g, 1);
+			g.Do("tap 1", "AIAliance.Aliance_Support", "AIAliance.SupMoney_UpDate");
+			Assert.Equal(40000f, Player.Find<AIAliance>().SupMoney.maxValue);
+			Assert.Contains("ui_alianceSup", g.Screen());
+			Assert.Equal(40000L, Money(g, 2));
+			g.Do("set AIAliance.SupMoney 1000", "AIAliance.SupMoney_Slider");
+			Assert.Contains("SupMoneyText: 1000", g.Screen());
+			g.Do("AIAliance.SupMoney_UpDate");
+			Assert.Equal(39000L, Money(g, 2));
+			Assert.Equal(yuan + 1000, Money(g, 1));
+			Assert.Contains("text_playerMoney: 39000", g.Screen());
+
+			// Rolls (0..100): seed 1 gives 25, seed 2 gives 77, seed 14 gives 4.
+			Assert.Contains("refused", Press(g, "1", "Aliance_Invite", 1));
+			Assert.Contains("is made", Press(g, "1", "Aliance_Invite", 14));
+			Assert.Equal(2L, Aliance(g, 1));
+			Assert.Equal(2L, Aliance(g, 2));
+			Assert.Contains("We already have", Press(g, "11", "Aliance_Join", 14));
+			Assert.Contains("dissolved", Press(g, "8", "Aliance_Quit", 1));
+			Assert.Equal(0L, Aliance(g, 1) + Aliance(g, 2));
+
+			Assert.Contains("refused", Press(g, "11", "Aliance_Join", 2));
+			Assert.Equal(1L, g.Long("SELECT Relation FROM Country where CountryID=6"));
+			Assert.Contains("refused", Press(g, "11", "Aliance_Join", 14));
+			Assert.Equal(0L, Aliance(g, 2));
+			// The quarter's end clears the refusal.
+			g.Scalar("UPDATE System SET Date='2050-03-01'");
+			Turn(g);
+			Assert.Equal(0L, g.Long("SELECT Relation FROM Country where CountryID=6"));
+			Assert.Contains("is made", Press(g, "11", "Aliance_Join", 14));
+			Assert.Equal(6L, Aliance(g, 2));
+			Assert.Equal(6L, Aliance(g, 6));
+			Assert.Contains("left", Press(g, "8", "Aliance_Quit", 1));
+			Assert.Equal(0L, Aliance(g, 2));
+			Assert.Equal(6L, Aliance(g, 6));
+			Assert.Contains("no alliance", Press(g, "8", "Aliance_Quit", 1));
+		}
+	}
+
+	static long Enemy1(Game g, int country) { return g.Long("SELECT Enemy1 FROM Country where CountryID=" + country); }
+
+	/// <summary>Ends the turn and waits until the situation report shows.</summary>
+	static void Turn(Game g)
+	{
+		UnityEngine.Random.InitState(1);
+		g.Do("AIOperation.Operation", "wait 12");
+		Assert.Contains("ui_situation", g.Screen());
+	}
+
+	[Fact]
+	public void TurnsChooseTargetsMarchFightAndReinforce()
+	{
+		using (Game g = Game.NewGame(2))
+		{
+			// A Japanese army beside Harbin (11, China-Feng's); a China-Yuan (1) armor army 450 north of JiNan (182).
+			g.Scalar("INSERT INTO MapArmy (ID,x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES "
+				+ "(500,13952,6400,2,18,'A',1,10,0),(501,13516.8,6338.6,1,1,'R',5,100,0)");
+			Turn(g);
+			Assert.Equal(41160L, Money(g, 2)); // 40000 and the income of 1160
+			Assert.Contains("text_playerDate: 2050 - 02", g.Screen());
+			// The target is the other country's city nearest to any own city: JiNan from Peking, not Hohehot
+			// (nearest to the last city); Italy (18, Policy 5, no army) takes Sarajevo (127), not Algiers.
+			Assert.Equal(182L, Enemy1(g, 1));
+			Assert.Equal(127L, Enemy1(g, 18));
+
+			// The player attacks Harbin: China-Feng turns hostile, picks ShenYang (187), then reinforces.
+			UnityEngine.Random.InitState(5);
+			g.Do("tap 500", "tap 11", "GUIArmyAct.ExeClick");
+			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=6"));
+			Turn(g);
+			Assert.Equal(187L, Enemy1(g, 6));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=6"));
+			Assert.Equal(6088.6, System.Convert.ToDouble(g.Scalar("SELECT y_axis FROM MapArmy where ID=501")), 1);
+
+			// Inside JiNan's box the armor army takes it from its 1 armor and garrisons its 100.
+			g.Scalar("UPDATE Map SET Army=0,Armor=1,Forces=0,Navy=0,Recruit=0 where CityID=182");
+			Turn(g);
+			Assert.Contains("text: China-Yuan Attack China-Zhi JiNan city,the city has fallen", g.Screen());
+			Assert.Equal("1,0,100", g.Scalar("SELECT CountryID||','||Army||','||Armor FROM Map where CityID=182"));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=1") + Enemy1(g, 1));
+			Assert.NotEqual(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=6"));
+		}
+	}
+
+	[Fact]
+	public void EditorPlacesACityAndAddsCitiesAndCountries()
+	{
+		using (Game g = Game.NewGame(2))
+		{
+			g.Player.Start("Editor");
+			EditGameCity e = Player.Find<EditGameCity>();
+			long countries = g.Long("SELECT count(*) FROM Country_Source");
+			foreach (UnityEngine.UI.Dropdown d in new[] { e.CountryID, e.Aliance, e.Enemy })
+				Assert.Equal(countries + 1, d.options.Count);
+			Assert.Equal(g.Scalar("SELECT CountryN1 FROM Country_Source where CountryID=1"), e.CountryID.options[1].text);
+
+			// The view is centred on Tokyo (14551.01, 5843.646) at scale 1: a screen unit is 100 map units.
+			g.Do("dblclick 3 1", "dblclick 1 2");
+			Assert.Equal("23", Player.Live().Single(o => o.name == "NewCity").transform.parent.name);
+			Assert.Contains("Bld_Pos: 14651.01,6043.646", g.Screen());
+
+			string city = "SELECT count(*) FROM Map where CityName0='Foo'";
+			g.Do("set EditGameCity.CityName0 Foo", "set EditGameCity.CityName1 Foo1", "set EditGameCity.CityName2 Foo2",
+				"set EditGameCity.Popularity 10", "set EditGameCity.Agriculture 20", "set EditGameCity.Industry 30",
+				"set EditGameCity.Business 40", "set EditGameCity.Army 500", "set EditGameCity.Forces 6", "EditGameCity.DataBuildAdd");
+			Assert.Equal(0L, g.Long(city));
+			g.Do("set EditGameCity.Navy 7", "EditGameCity.DataBuildAdd");
+			Assert.Equal(0L, g.Long(city));
+			g.Do("set EditGameCity.CountryID 3", "EditGameCity.DataBuildAdd");
+			Assert.Equal(1L, g.Long(city));
+			Assert.Equal("14651.01,6043.646,3,40,7", g.Scalar("SELECT x_axis||','||y_axis||','||CountryID||','||Business||','||Navy FROM Map_Source where CityName0='Foo'"));
+
+			g.Do("set EditGameCity.CountryName0 Utopia", "set EditGameCity.CountryName1 U1", "set EditGameCity.CountryName2 U2",
+				"set EditGameCity.Money 900", "set EditGameCity.PGDP 20", "set EditGameCity.AGDP 10", "set EditGameCity.IGDP 10",
+				"set EditGameCity.BGDP 10", "set EditGameCity.ALevel 1", "set EditGameCity.FLevel 0", "set EditGameCity.NLevel 0",
+				"set EditGameCity.Enemy 3", "EditGameCity.DataCountryAdd");
+			Assert.Equal("900,1,3", g.Scalar("SELECT Money||','||Policy||','||Enemy1 FROM Country_Source where CountryN0='Utopia'"));
+		}
+	}
+}
