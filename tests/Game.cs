@@ -61,5 +61,9 @@ public sealed class Game : IDisposable
 	public void Dispose()
 	{
 		try { Directory.Delete(Dir, true); } catch (IOException) { }
+		// Statics a test may change, back to the stand-in's defaults.
+		UnityEngine.Application.systemLanguage = UnityEngine.SystemLanguage.English;
+		UnityEngine.Application.platform = UnityEngine.RuntimePlatform.LinuxPlayer;
+		I2.Loc.LocalizationManager.CurrentLanguage = "English";
 	}
 }
