@@ -53,10 +53,8 @@ public class Player
 		// Start runs once the scene is built, IniMain's first.
 		List<Component> all = Live().SelectMany(g => g.GetComponents<Component>()).Where(c => c is MonoBehaviour).ToList();
 		foreach (Component c in all.Where(c => c is IniMain).Concat(all.Where(c => !(c is IniMain))))
-			if (c.gameObject.activeInHierarchy && SceneIs(name)) Call(c, "Start");
+			if (c.gameObject.activeInHierarchy && Scene == name) Call(c, "Start");
 	}
-
-	bool SceneIs(string name) { return Scene == name; }
 
 	/// <summary>Every live object, depth first.</summary>
 	public static IEnumerable<GameObject> Live()
