@@ -59,9 +59,10 @@ static class Scenes
 
 	/// <summary>
 	/// Fills every empty public reference of the scripts: another script of the scene by its type, else a new
-	/// object named after the field (panels first, then the controls and texts inside them).
+	/// object named after the field (panels first, then the controls and texts inside them), placed by the
+	/// rules above, else in the script's own panel (home).
 	/// </summary>
-	static void Wire(IEnumerable<Component> scripts)
+	static void Wire(IEnumerable<Component> scripts, Func<Component, GameObject> home = null)
 	{
 		Component[] all = scripts.ToArray();
 		foreach (bool panels in new[] { true, false })
@@ -72,7 +73,7 @@ static class Scenes
 					if (f.GetValue(script) != null || empty.Contains(f.Name) || (t == typeof(GameObject)) != panels) continue;
 					Component same = all.FirstOrDefault(s => t.IsInstanceOfType(s));
 					string[] rule = parents.FirstOrDefault(r => f.Name.StartsWith(r[0]));
-					GameObject parent = rule == null ? null : made[rule[1]];
+					GameObject parent = rule != null ? made[rule[1]] : home?.Invoke(script);
 					GameObject known;
 					made.TryGetValue(f.Name, out known);
 					if (same != null) f.SetValue(script, same);
@@ -221,14 +222,6 @@ static class Scenes
 		world.goTopColor = Enumerable.Range(0, 5).Select(i => Add<RawImage>("topColor" + i, bottom[3]).gameObject).ToArray();
 		world.img_countryFlag = Enumerable.Range(0, 5).Select(i => Add<Image>("topFlag" + i, bottom[3])).ToArray();
 		world.text_countryName = Enumerable.Range(0, 5).Select(i => Add<Text>("topName" + i, bottom[3])).ToArray();
-		// Every panel's own fields go inside it.
-		foreach (Component s in new Component[] { arm, policy, gor.GetComponent<GUIListItem>(), world }.Concat(editor ? new[] { gor.GetComponent<EditGameCity>() } : new Component[0]))
-		{
-			GameObject panel = s is GUIArmament ? bottom[0] : s is GUIPolicy ? bottom[1] : s is GUIListItem ? bottom[2] : s is GUIGlobalMap ? bottom[3] : edit;
-			foreach (FieldInfo f in s.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
-				if (f.GetValue(s) == null && typeof(Component).IsAssignableFrom(f.FieldType) && !scripts.Any(x => f.FieldType.IsInstanceOfType(x)))
-					f.SetValue(s, Obj(f.Name, panel).AddComponent(f.FieldType));
-		}
 		world.goGlobalDomain = Obj("goGlobalDomain", bottom[3]);
 		foreach (int domain in Domains)
 		{
@@ -236,7 +229,9 @@ static class Scenes
 			d.AddComponent<GUIButtonImage>();
 			d.GetComponent<PolygonCollider2D>().points = new[] { new Vector2(-1, -1), new Vector2(1, -1), new Vector2(0, 1) };
 		}
-		Wire(scripts);
+		// The panels' scripts keep their own fields inside their panels.
+		Wire(scripts, s => s is GUIArmament ? bottom[0] : s is GUIPolicy ? bottom[1] : s is GUIListItem ? bottom[2]
+			: s is GUIGlobalMap ? bottom[3] : s is EditGameCity ? edit : null);
 		if (editor)
 		{
 			EditGameCity e = gor.GetComponent<EditGameCity>();
