@@ -155,7 +155,7 @@ public class AIOperation : MonoBehaviour {
 				GOR.ISE.DBCN("UPDATE Country_update SET Money = Money+"+iMoney*20+"*(100-PGDP-AGDP-IGDP-BGDP)/100 where CountryN0!='Walker' and CountryID = "+thisCountryID);
 			}
 			
-			int PGDPc = GDPadd(GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("PGDP")));
+			int PGDPc = GDPadd(GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("PGDP")) - 20);
 			int AGDPc = GDPadd(GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("AGDP")));
 			int IGDPc = GDPadd(GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("IGDP")));
 			int BGDPc = GDPadd(GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("BGDP")));

@@ -303,8 +303,8 @@ public class AIWar : MonoBehaviour {
 						if(CAliance==0){
 							GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID);							
 						}else{
-							// Allied nations (same non-zero Aliance) are never chosen as targets.
-							GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and Aliance!= "+CAliance);						
+							// Cities of allied nations (same non-zero Aliance in Country_update) are never chosen as targets.
+							GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and CountryID not in (SELECT CountryID FROM Country_update where Aliance = "+CAliance+")");						
 						}
 						while(GOR.ISE.dbReader4.Read()){
 							int SECITY = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));
@@ -337,7 +337,7 @@ public class AIWar : MonoBehaviour {
 							if(CAliance==0){
 								GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID);							
 							}else{
-								GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and Aliance!= "+CAliance);						
+								GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and CountryID not in (SELECT CountryID FROM Country_update where Aliance = "+CAliance+")");						
 							}
 							while(GOR.ISE.dbReader4.Read()){
 								int SECITY = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));

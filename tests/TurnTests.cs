@@ -78,13 +78,22 @@ public class TurnTests
 			// A Japanese army beside Harbin (11, China-Feng's); a China-Yuan (1) armor army 450 north of JiNan (182).
 			g.Scalar("INSERT INTO MapArmy (ID,x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES "
 				+ "(500,13952,6400,2,18,'A',1,10,0),(501,13516.8,6338.6,1,1,'R',5,100,0)");
+			// Italy (18, Policy 5, no army) is allied with Austro-Hungary (19), whose Sarajevo (127) is nearest.
+			g.Scalar("UPDATE Country SET Aliance=19 WHERE CountryID in (18,19)");
+			string tokyo = "SELECT Popularity FROM Map where CityID=8";
+			long popularity = g.Long(tokyo);
+			string change = Player.Find<GOR>().text_playerPopularity.text;
 			Turn(g);
 			Assert.Equal(41160L, Money(g, 2)); // 40000 and the income of 1160
 			Assert.Contains("text_playerDate: 2050 - 02", g.Screen());
+			// Popularity changes by what the panel showed for Japan's PGDP 20.
+			Assert.Equal("-1", change);
+			Assert.Equal(popularity - 1, g.Long(tokyo));
 			// The target is the other country's city nearest to any own city: JiNan from Peking, not Hohehot
-			// (nearest to the last city); Italy (18, Policy 5, no army) takes Sarajevo (127), not Algiers.
+			// (nearest to the last city); Italy passes over its ally's cities.
 			Assert.Equal(182L, Enemy1(g, 1));
-			Assert.Equal(127L, Enemy1(g, 18));
+			Assert.NotEqual(0L, Enemy1(g, 18));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM Map where CountryID=19 and CityID=" + Enemy1(g, 18)));
 
 			// The player attacks Harbin: China-Feng turns hostile, picks ShenYang (187), then reinforces.
 			UnityEngine.Random.InitState(5);
