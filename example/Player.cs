@@ -91,7 +91,7 @@ public class Player
 		switch (p[0])
 		{
 			case "set": Set(p[1], rest.Substring(p[1].Length).Trim()); break;
-			case "tap": Tap(p[1]); break;
+			case "tap": Tap(p[1], p.Length > 2 ? p[2] : null); break;
 			case "dblclick":
 				Input.mousePosition = new Vector3(F(p[1]), F(p[2]), 0);
 				Event.current = new Event { isMouse = true, clickCount = 2 };
@@ -141,13 +141,14 @@ public class Player
 
 	static Touch T(float x, TouchPhase phase) { return new Touch { position = new Vector2(x, 0), phase = phase }; }
 
-	/// <summary>Mouse up on the shown object named NAME: the part of it that handles clicks.</summary>
-	static void Tap(string name)
+	/// <summary>tap city ID, tap army ID, tap land: mouse up on that shown map object's own tap handler.</summary>
+	static void Tap(string kind, string id)
 	{
-		Component part = Live().Where(g => g.name == name && g.activeInHierarchy)
-			.SelectMany(g => g.transform.Tree()).SelectMany(t => t.gameObject.GetComponents<Component>())
-			.FirstOrDefault(c => c.GetType().GetMethod("OnMouseUp", Any) != null);
-		if (part == null) throw new InvalidOperationException("nothing named " + name + " to tap");
+		Type handler = kind == "city" ? typeof(EvenBuild) : kind == "army" ? typeof(EvenArmy) : kind == "land" ? typeof(EvenMapLand) : null;
+		if (handler == null) throw new InvalidOperationException("tap city ID, tap army ID or tap land");
+		Component part = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<Component>())
+			.FirstOrDefault(c => handler.IsInstanceOfType(c) && (id == null || c.transform.parent.name == id));
+		if (part == null) throw new InvalidOperationException("no " + kind + " " + id + " to tap");
 		Call(part, "OnMouseUp");
 	}
 

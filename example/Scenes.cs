@@ -269,7 +269,6 @@ static class Scenes
 		player.Wire("GUIMapCity.CityArmyRecruit", gor.ui_cityInfo, a => city.CityArmyRecruit());
 		player.Wire("GUIMapCity.CityArmyMoveChoice", gor.ui_cityInfo, a => city.CityArmyMoveChoice());
 		player.Wire("GUIMapCity.CityArmyMoveServicesSelect", gor.ui_cityArmyMoveChoice, a => city.CityArmyMoveServicesSelect(I(a)));
-		player.Wire("GUIMapCity.CityArmyMoveSliderNumber", gor.ui_cityArmyMoveChoice, a => city.CityArmyMoveSliderNumber());
 		player.Wire("GUIMapCity.CityArmyMoveRangeRaderShow", gor.ui_cityArmyMoveChoice, a => city.CityArmyMoveRangeRaderShow());
 		player.Wire("GUIArmyAct.ExeDblclick", gor.btn_actEditDBlclickTrue, a => act.ExeDblclick());
 		player.Wire("GUIArmyAct.ExeClick", gor.btn_actEditClickTrue, a => act.ExeClick());
@@ -279,8 +278,11 @@ static class Scenes
 		player.Wire("AIAliance.Aliance_Invite", gor.ui_cityInfo, a => ali.Aliance_Invite());
 		player.Wire("AIAliance.Aliance_Join", gor.ui_cityInfo, a => ali.Aliance_Join());
 		player.Wire("AIAliance.Aliance_Quit", gor.ui_cityInfo, a => ali.Aliance_Quit());
-		player.Wire("AIAliance.SupMoney_Slider", ali.AlianceSup, a => ali.SupMoney_Slider());
 		player.Wire("AIAliance.SupMoney_UpDate", ali.AlianceSup, a => ali.SupMoney_UpDate());
+		// The sliders call their handlers when their value changes; the troop label starts at the slider's 0.
+		gor.slider_cityArmyMoveChoiceNumber.onValueChanged.AddListener(v => city.CityArmyMoveSliderNumber());
+		ali.SupMoney.onValueChanged.AddListener(v => ali.SupMoney_Slider());
+		gor.text_cityArmyMoveChoiceNumber.text = "0";
 	}
 
 	/// <summary>The map's domains (Map.Domain), one world-map image each.</summary>

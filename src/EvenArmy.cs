@@ -137,7 +137,7 @@ public class EvenArmy : MonoBehaviour {
 		// Out of range in both directions shows the no-way message and prepares no attack.
 		if(iDis0 > GOR.g_fRadeRange && iDis1 > GOR.g_fRadeRange)
 		{//超过行军范围
-			GOR.btn_actEditDBlclickTrue.SetActive(false);
+			GOR.btn_actEditClickTrue.SetActive(false);
 			GOR.goColFullScreen.SetActive(true);
 			GOR.text_msg.text = GOR.LangSystem.ArmyMNoWay[GOR.iL];
 			GOR.ui_msg.SetActive(true);

@@ -17,19 +17,20 @@ public class EvenBuild : MonoBehaviour {
 		if (mName!="NewCity"){
 			GOR = GameObject.FindWithTag ("GameSCR").GetComponent<GOR> ();
 			GameObject.FindWithTag ("Aud_Click").GetComponent<AudioSource> ().Play ();
-			// The parent object's name is the CityID; a name outside the Int16 range or not
-			// numeric throws here.
-			GOR.iSelectCityID = Convert.ToInt16 (mName);
 			GOR.SYS.MainButtomMenuChildGroup (GOR.goNull);
 			// Map mode 0 shows city figures, mode 2 offers garrison or attack, and mode 1 ignores
-			// city clicks.
+			// city clicks, so the city deploying an army stays selected.
+			// The parent object's name is the CityID; a name outside the Int16 range or not
+			// numeric throws here.
 			switch (GOR.iMapMode) {
 			case 0:
+				GOR.iSelectCityID = Convert.ToInt16 (mName);
 				CityInfoShow ();
 				break;
 			case 1:
 				break;
 			case 2:
+				GOR.iSelectCityID = Convert.ToInt16 (mName);
 				CityOrderShow ();
 				break;
 			default:
@@ -163,7 +164,7 @@ public class EvenBuild : MonoBehaviour {
 		float fOverDis = Vector3.Distance (vOverUnit, GOR.vSelectArmy) / 100;
 
 		if (fNowDis > GOR.g_fRadeRange && fOverDis >GOR.g_fRadeRange) {
-			GOR.btn_actEditDBlclickTrue.SetActive (false);
+			GOR.btn_actEditClickTrue.SetActive (false);
 			GOR.text_msg.text = GOR.LangSystem.ArmyMNoWay [GOR.iL];
 			GOR.ui_msg.SetActive (true);
 			GOR.goColFullScreen.SetActive (true);

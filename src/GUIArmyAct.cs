@@ -183,15 +183,14 @@ public class GUIArmyAct : MonoBehaviour
         // power 100, roll 3 gives 100 * 2 / 10 * 3 = 60.
         float m_iSelectLoass = GOR.iSelectArmyNum  * ((float)GOR.iBeSelectArmyPower / (float)GOR.iSelectArmyPower) / 10 * Random.Range(0, 4);
         //計算我軍被打掉的數量
-        int m_iCityArmysNum = GOR.iCityArmysNum + GOR.iCityForcesNum + GOR.iCityNavyNum;
+        int m_iCityArmysNum = GOR.iCityArmysNum + GOR.iCityArmorNum + GOR.iCityForcesNum + GOR.iCityNavyNum;
         //計算敵軍的數量
         float m_fBeSelectLoass = 1f; //最小數量為1
         // With no defenders the city loss stays at 1, which still reaches the capture branch below
         // because 1 >= 0.
         if (m_iCityArmysNum != 0)
         {
-            // Only Army, Forces and Navy count toward the defenders here; Armor is left out of the
-            // total.
+            // Army, Armor, Forces and Navy all count toward the defenders.
             m_fBeSelectLoass = m_iCityArmysNum * ((float)GOR.iSelectArmyPower / (float)GOR.iBeSelectArmyPower) / 10 * Random.Range(0, 4);
         }
 
@@ -251,9 +250,9 @@ public class GUIArmyAct : MonoBehaviour
             //將城市設為敵對狀態
             GOR.ISE.DBCN("UPDATE Country SET Policy=5 Where CountryID =" + GOR.iSelectCountryID);
 
-            // Capture compares the loss against the same three-branch total used above, so an
+            // Capture compares the loss against the same four-branch total used above, so an
             // all-zero garrison always falls.
-            if (m_fBeSelectLoass >= GOR.iCityArmysNum + GOR.iCityForcesNum + GOR.iCityNavyNum)
+            if (m_fBeSelectLoass >= GOR.iCityArmysNum + GOR.iCityArmorNum + GOR.iCityForcesNum + GOR.iCityNavyNum)
             {
                 //城市淪陷 改為我軍所有
                 GOR.ISE.DBCN("UPDATE Map SET Capital=0,CountryID = " + GOR.iPlayerCountryID + ",Army = 0,Armor = 0,Forces = 0,Navy = 0 Where CityID = " + GOR.iSelectCityID);

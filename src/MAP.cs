@@ -97,6 +97,10 @@ public class MAP : MonoBehaviour
 
 		Vector3 vCentre = MapUnitCentre(iMapUnit[i]);
 		float x0 = vCentre.x - 1024, y0 = vCentre.y - 1024;
+		// The cities sit under one child named "Over": GUIArmyAct's army searches read the slot's other
+		// children's names as army IDs and pass over "Over", so a city is never taken for the army of its number.
+		GameObject goCities = new GameObject("Over");
+		goCities.transform.SetParent(goUnit.transform, false);
 		GOR.ISE.db.Open();
 		//城市
 		GOR.ISE.DBCR("SELECT * FROM Map where x_axis>=@X0 and x_axis<@X1 and y_axis>=@Y0 and y_axis<@Y1", MapUnitRange(x0, y0));
@@ -104,7 +108,7 @@ public class MAP : MonoBehaviour
 			GameObject goCity = Instantiate(GOR.pre_spriteBuild);
 			goCity.name = GOR.ISE.dbReader["CityID"].ToString();
 			goCity.transform.GetChild(1).GetComponent<SpriteRenderer>().sprite = GOR.img_allFlag[System.Convert.ToInt32(GOR.ISE.dbReader["CountryID"])];
-			PlaceOnMapUnit(goCity, goUnit, vCentre);
+			PlaceOnMapUnit(goCity, goCities, vCentre);
 		}
 		//军队
 		GOR.ISE.DBCR("SELECT * FROM MapArmy where x_axis>=@X0 and x_axis<@X1 and y_axis>=@Y0 and y_axis<@Y1", MapUnitRange(x0, y0));

@@ -1,5 +1,7 @@
 // Unity UI stand-in (namespace UnityEngine.UI): plain controls holding the values the game's scripts read and
-// write. Setting a value in code fires no event; nothing is drawn.
+// write. As in Unity, a Slider calls its onValueChanged whenever its value changes; Toggle and Dropdown fire no
+// event. Nothing is drawn.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.UI
@@ -33,11 +35,29 @@ namespace UnityEngine.UI
 
 	public class Slider : Behaviour
 	{
+		public class SliderEvent
+		{
+			readonly List<Action<float>> listeners = new List<Action<float>>();
+			public void AddListener(Action<float> call) { listeners.Add(call); }
+			public void Invoke(float value) { foreach (Action<float> l in listeners) l(value); }
+		}
+
+		public SliderEvent onValueChanged = new SliderEvent();
 		float _value;
 		public float minValue;
 		float _maxValue = 1;
-		/// <summary>Kept within minValue and maxValue.</summary>
-		public float value { get { return _value; } set { _value = Mathf.Clamp(value, minValue, _maxValue); } }
+		/// <summary>Kept within minValue and maxValue; a change calls onValueChanged.</summary>
+		public float value
+		{
+			get { return _value; }
+			set
+			{
+				float v = Mathf.Clamp(value, minValue, _maxValue);
+				if (v == _value) return;
+				_value = v;
+				onValueChanged.Invoke(v);
+			}
+		}
 		public float maxValue { get { return _maxValue; } set { _maxValue = value; this.value = _value; } }
 	}
 

@@ -13,9 +13,8 @@ public class MapTests
 	/// <summary>Sends n troops of a service (1 A, 2 F) from the city to the map point (screen units from the view centre).</summary>
 	static void Deploy(Game g, int city, int service, int n, string at)
 	{
-		g.Do("tap " + city, "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveServicesSelect " + service,
-			"set GOR.slider_cityArmyMoveChoiceNumber " + n, "GUIMapCity.CityArmyMoveSliderNumber",
-			"GUIMapCity.CityArmyMoveRangeRaderShow", "dblclick " + at, "GUIArmyAct.ExeDblclick");
+		g.Do("tap city " + city, "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveServicesSelect " + service,
+			"set GOR.slider_cityArmyMoveChoiceNumber " + n, "GUIMapCity.CityArmyMoveRangeRaderShow", "dblclick " + at, "GUIArmyAct.ExeDblclick");
 	}
 
 	/// <summary>Armies 1 A50000 and 2 F20 from Vienna, 3 A30000 and 4 F10 from Budapest, free once a turn has ended.</summary>
@@ -86,7 +85,7 @@ public class MapTests
 	{
 		using (Game g = Game.NewGame(19))
 		{
-			g.Do("tap 61");
+			g.Do("tap city 61");
 			Assert.True(Gor.ui_cityInfo.activeSelf);
 			string s = g.Screen();
 			foreach (string t in new[] { "text_cityName: Serbia·Belgrade", "text_cityType: Inland City NO.61", "text_cityPolicy: Policy: Business",
@@ -100,7 +99,7 @@ public class MapTests
 	{
 		using (Game g = Game.NewGame(19))
 		{
-			g.Do("tap 59", "GUIMapCity.CityArmyRecruit");
+			g.Do("tap city 59", "GUIMapCity.CityArmyRecruit");
 			Assert.Equal(1L, g.Long("SELECT Recruit FROM Map where CityID=59"));
 			Assert.Equal("+1000", Gor.text_playerIncome.text);
 			Assert.Equal("Income 0", Gor.text_cityIncome.text);
@@ -108,7 +107,7 @@ public class MapTests
 			Assert.Equal(0L, g.Long("SELECT Recruit FROM Map where CityID=59"));
 			Assert.Equal("+1480", Gor.text_playerIncome.text);
 			Assert.Equal("Income 480", Gor.text_cityIncome.text);
-			g.Do("tap 61", "GUIMapCity.CityArmyRecruit");
+			g.Do("tap city 61", "GUIMapCity.CityArmyRecruit");
 			Assert.Equal(1L, g.Long("SELECT Recruit FROM Map where CityID=61"));
 		}
 	}
@@ -119,14 +118,14 @@ public class MapTests
 		using (Game g = Game.NewGame(19))
 		{
 			GOR gor = Gor;
-			g.Do("tap 59", "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveSliderNumber", "GUIMapCity.CityArmyMoveRangeRaderShow");
+			g.Do("tap city 59", "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveRangeRaderShow");
 			Assert.Equal("Choose how many troops to send.", Msg);
 			Assert.Equal(0, gor.iMapMode);
-			g.Do("GUIMapCity.CityArmyMoveServicesSelect 2", "set GOR.slider_cityArmyMoveChoiceNumber 15",
-				"GUIMapCity.CityArmyMoveSliderNumber", "GUIMapCity.CityArmyMoveRangeRaderShow");
+			g.Do("GUIMapCity.CityArmyMoveServicesSelect 2", "set GOR.slider_cityArmyMoveChoiceNumber 15", "GUIMapCity.CityArmyMoveRangeRaderShow");
 			Assert.Equal(1, gor.iMapMode);
 			Assert.True(gor.sp_rangeRader.activeSelf);
-			g.Do("dblclick 6 0");
+			// A tap on another city while deploying leaves Vienna the source.
+			g.Do("tap city 60", "dblclick 6 0");
 			Assert.Equal("Out of range.", Msg);
 			g.Do("dblclick 1.3 -0.4");
 			Assert.Equal("Too close to a city or an army.", Msg);
@@ -135,6 +134,9 @@ public class MapTests
 			Assert.Equal("F|0|15|1|59", g.Scalar("SELECT Services||'|'||Level||'|'||Number||'|'||Action||'|'||CityID FROM MapArmy"));
 			Assert.Equal(F(g, "SELECT x_axis+100 FROM Map where CityID=59"), F(g, "SELECT x_axis FROM MapArmy"), 2);
 			Assert.Equal(5L, g.Long("SELECT Forces FROM Map where CityID=59"));
+			// Reopened, the panel starts again at 0 troops.
+			g.Do("tap city 59", "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveRangeRaderShow");
+			Assert.Equal("Choose how many troops to send.", Msg);
 		}
 	}
 
@@ -145,13 +147,13 @@ public class MapTests
 		{
 			GOR gor = Gor;
 			Assert.Equal(4, gor.iPlayerFreeArmy);
-			g.Do("tap 1");
+			g.Do("tap army 1");
 			Assert.Equal(2, gor.iMapMode);
 			Assert.True(gor.sp_rangeRader.activeSelf);
 			g.Do("dblclick 1 -2", "GUIArmyAct.ExeDblclick");
 			Assert.Equal(1L, g.Long("SELECT Action FROM MapArmy where ID=1"));
 			Assert.Equal(F(g, "SELECT y_axis-200 FROM Map where CityID=59"), F(g, "SELECT y_axis FROM MapArmy where ID=1"), 2);
-			g.Do("tap 2", "GUIArmyAct.AmryStandby");
+			g.Do("tap army 2", "GUIArmyAct.AmryStandby");
 			Assert.Equal(1L, g.Long("SELECT Action FROM MapArmy where ID=2"));
 			Assert.Equal("Over", gor.GetComponent<GUIArmyAct>().goSelectArmy.name);
 			Assert.DoesNotContain(Player.Live(), o => o.name == "2" && o.activeInHierarchy);
@@ -164,10 +166,16 @@ public class MapTests
 		using (Game g = War())
 		{
 			GOR gor = Gor;
-			g.Do("tap 1", "tap 55");
-			Assert.Equal("Out of range.", Msg);
+			// An out-of-range tap, on France's army 8 or on Paris (55), withdraws the order offered on Belgrade.
+			g.Do("tap army 1");
+			foreach (string far in new[] { "army 8", "city 55" })
+			{
+				g.Do("tap city 61", "tap " + far);
+				Assert.Equal("Out of range.", Msg);
+				Assert.False(gor.btn_actEditClickTrue.activeSelf);
+			}
 			// Army 3 on Belgrade (30720 army at power 5, 1 armor and 2 air force at power 1): the armor at its own power (the old formula counted the army twice).
-			g.Do("MAP.ActEditQuit", "tap 3", "tap 61");
+			g.Do("MAP.ActEditQuit", "tap army 3", "tap city 61");
 			Assert.Equal(1, gor.iCityArmorNum);
 			Assert.Equal(30720 * 5 + 1 + 2, gor.iBeSelectArmyPower);
 			UnityEngine.Random.InitState(5);
@@ -177,21 +185,33 @@ public class MapTests
 			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=20"));
 			// Army 1 takes the weakened city; Serbia, left without a city, is removed.
 			UnityEngine.Random.InitState(7);
-			g.Do("tap 1", "tap 61", "GUIArmyAct.ExeClick");
+			g.Do("tap army 1", "tap city 61", "GUIArmyAct.ExeClick");
 			Assert.Equal(19L, g.Long("SELECT CountryID FROM Map where CityID=61"));
 			Assert.Equal(0L, g.Long("SELECT count(*) FROM Country where CountryID=20"));
 			Assert.Equal("The city has fallen to us.", Msg);
-			// Army 2 garrisons Vienna.
-			g.Do("tap 2", "tap 59", "GUIArmyAct.ExeClick");
-			Assert.Equal(20L, g.Long("SELECT Forces FROM Map where CityID=59"));
-			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where ID=2"));
 			// Army 4 (F10) attacks Russia's air force 7 (F16).
 			UnityEngine.Random.InitState(5);
-			g.Do("tap 4", "tap 7", "GUIArmyAct.ExeClick");
+			g.Do("tap army 4", "tap army 7", "GUIArmyAct.ExeClick");
 			Assert.Equal("9|1|15|0", g.Scalar("SELECT group_concat(Number||'|'||Action,'|') FROM MapArmy where ID in (4,7)"));
 			Assert.True(gor.goPtc_explode_01.activeSelf);
 			g.Do("wait 2");
 			Assert.False(gor.goPtc_explode_01.activeSelf);
+
+			// Army 2, renumbered as Budapest (60), garrisons Vienna: the army is hidden, not the city.
+			g.Scalar("UPDATE MapArmy SET ID=60 where ID=2");
+			g.Scalar("UPDATE MapArmy SET Action=0 where ID=3");
+			g.Scalar("UPDATE Map SET CountryID=3,Army=0,Armor=1000000,Forces=0,Navy=0 where CityID=61");
+			g.Player.Start("Main");
+			gor = Gor;
+			g.Do("tap army 60", "tap city 59", "GUIArmyAct.ExeClick");
+			Assert.Equal(20L, g.Long("SELECT Forces FROM Map where CityID=59"));
+			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where ID=60"));
+			Assert.Equal(1, Player.Live().Count(o => o.name == "60" && o.activeInHierarchy));
+			g.Do("tap city 60");
+			Assert.Equal("Austro-Hungary·Budapest", gor.text_cityName.text);
+			// Belgrade held by a million armor alone (power 1 each) does not fall to army 3 (power 143600).
+			g.Do("tap army 3", "tap city 61", "GUIArmyAct.ExeClick");
+			Assert.Equal(3L, g.Long("SELECT CountryID FROM Map where CityID=61"));
 		}
 	}
 }

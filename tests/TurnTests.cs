@@ -9,7 +9,7 @@ public class TurnTests
 	/// <summary>Taps the city and presses the button with the roll seeded; returns the message shown.</summary>
 	static string Press(Game g, string city, string button, int seed)
 	{
-		g.Do("tap " + city);
+		g.Do("tap city " + city);
 		UnityEngine.Random.InitState(seed);
 		g.Do("AIAliance." + button);
 		return g.Screen().Split('\n').FirstOrDefault(l => l.StartsWith("text_msg: ")) ?? "";
@@ -22,11 +22,11 @@ public class TurnTests
 		using (Game g = Game.NewGame(2))
 		{
 			long yuan = Money(g, 1);
-			g.Do("tap 1", "AIAliance.Aliance_Support", "AIAliance.SupMoney_UpDate");
+			g.Do("tap city 1", "AIAliance.Aliance_Support", "AIAliance.SupMoney_UpDate");
 			Assert.Equal(40000f, Player.Find<AIAliance>().SupMoney.maxValue);
 			Assert.Contains("ui_alianceSup", g.Screen());
 			Assert.Equal(40000L, Money(g, 2));
-			g.Do("set AIAliance.SupMoney 1000", "AIAliance.SupMoney_Slider");
+			g.Do("set AIAliance.SupMoney 1000");
 			Assert.Contains("SupMoneyText: 1000", g.Screen());
 			g.Do("AIAliance.SupMoney_UpDate");
 			Assert.Equal(39000L, Money(g, 2));
@@ -97,7 +97,7 @@ public class TurnTests
 
 			// The player attacks Harbin: China-Feng turns hostile, picks ShenYang (187), then reinforces.
 			UnityEngine.Random.InitState(5);
-			g.Do("tap 500", "tap 11", "GUIArmyAct.ExeClick");
+			g.Do("tap army 500", "tap city 11", "GUIArmyAct.ExeClick");
 			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=6"));
 			Turn(g);
 			Assert.Equal(187L, Enemy1(g, 6));
