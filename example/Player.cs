@@ -36,8 +36,12 @@ public class Player
 		}
 	}
 
-	/// <summary>Loads the first scene.</summary>
-	public void Start(string sceneName) { SceneManager.LoadScene(sceneName); }
+	/// <summary>Opens the build's first scene, "Start" (it copies and upgrades the database), then the scene named.</summary>
+	public void Start(string sceneName)
+	{
+		SceneManager.LoadScene("Start");
+		if (sceneName != "Start") SceneManager.LoadScene(sceneName);
+	}
 
 	void Load(string name)
 	{

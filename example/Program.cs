@@ -1,4 +1,4 @@
-// The player example's start: "Start" by default, or the scene named as the argument ("Editor"); then one
+// The player example's start: the "Start" scene, then the scene named as the argument ("Editor") if any; then one
 // typed action a line on standard input (see README.md).
 using System;
 

@@ -236,7 +236,7 @@ static class Scenes
 		{
 			EditGameCity e = gor.GetComponent<EditGameCity>();
 			foreach (Dropdown d in new[] { e.CountryID, e.Aliance, e.Enemy }) Options(d, "-");
-			Options(e.BuildType, "Base", "City");
+			Options(e.BuildType, "City", "Base");
 			Options(e.Capital, "0", "1", "2", "3");
 			Options(e.Place, "Inland", "Coastal");
 			Options(e.Recruit, "0", "1");
@@ -261,7 +261,8 @@ static class Scenes
 		player.Wire("AIOperation.Operation", menu, a => gor.GetComponent<AIOperation>().Operation());
 		player.Wire("GUIArmament.MenuSwitch", bottom[0], a => arm.MenuSwitch(I(a)));
 		player.Wire("GUIArmament.ArmamentUpgrade", bottom[0], a => arm.ArmamentUpgrade());
-		player.Wire("GUIMsgSelect.ButtonTrue", gor.ui_msgSelect, a => gor.GUIMsgSelect.ButtonTrue());
+		// The confirm's OK closes it and the cover, then confirms.
+		player.Wire("GUIMsgSelect.ButtonTrue", gor.ui_msgSelect, a => { gor.ui_msgSelect.SetActive(false); gor.goColFullScreen.SetActive(false); gor.GUIMsgSelect.ButtonTrue(); });
 		player.Wire("GUIPolicy.MenuSwitch", bottom[1], a => policy.MenuSwitch(I(a)));
 		player.Wire("GUIPolicy.GDPToggleSelect", made["player"], a => { gor.toggle_playerGDP[I(a)].isOn = true; policy.GDPToggleSelect(I(a)); });
 		player.Wire("GUIListItem.PagaChange", bottom[2], a => list.PagaChange(I(a)));

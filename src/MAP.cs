@@ -69,7 +69,7 @@ public class MAP : MonoBehaviour
 			}
 			go_mapUnit[i].transform.localPosition = new Vector3(dx / 100, (vCentre.y - fMapY) / 100, 0);
 		}
-		textScale.text = "x" + iScale;
+		textScale.text = "x" + iScale.ToString("0.##");
 	}
 
 	Vector3 MapUnitCentre(int iUnit)

@@ -598,14 +598,12 @@ public class IniMain : UnityEngine.MonoBehaviour {
         if (templatestr != string.Empty) {
             iBusiness = System.Convert.ToInt32(templatestr);
         }
-        double iRGDPNum = 0;
         // RGDP is whatever the four areas leave unassigned. For example, 30 + 10 + 20 + 10 = 70
         // leaves 30, and income is then scaled by 0.3.
         iPlayerRGDP = 100 - iRGDP;
-        iRGDPNum = iPlayerRGDP * 0.01;
-        // Only cities with Recruit = 0 earn income: Business * 20 * RGDP%. Business 12 with RGDP
-        // 30 shows +72.
-        GOR.text_playerIncome.text ="+"+(iBusiness*20*iRGDPNum);
+        // Only cities with Recruit = 0 earn income: Business * 20 * RGDP%, the whole sum the turn
+        // pays. Business 12 with RGDP 30 shows +72.
+        GOR.text_playerIncome.text ="+"+(iBusiness*20*iPlayerRGDP/100);
 
         GOR.ISE.db.Close();
 

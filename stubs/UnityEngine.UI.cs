@@ -79,14 +79,14 @@ namespace UnityEngine.UI
 		public List<OptionData> options = new List<OptionData>();
 		public Text captionText = new Text();
 
-		/// <summary>The chosen option; setting it shows that option's text in captionText.</summary>
+		/// <summary>The chosen option, kept within the options as in Unity; setting it shows that option's text in captionText.</summary>
 		public int value
 		{
 			get { return _value; }
 			set
 			{
-				_value = value;
-				if (value >= 0 && value < options.Count) captionText.text = options[value].text;
+				_value = (int)Mathf.Clamp(value, 0, options.Count - 1);
+				if (_value >= 0 && _value < options.Count) captionText.text = options[_value].text;
 			}
 		}
 	}

@@ -63,8 +63,8 @@ public class MapTests
 			g.Do("drag 0 0 2 1");
 			Assert.Equal(x - 200, map.fMapX, 2);
 			Assert.Equal(y - 100, map.fMapY, 2);
-			g.Do("pinch 2 3");
-			Assert.Equal("x1.1", map.textScale.text);
+			g.Do("pinch 2 3", "pinch 2 3", "pinch 2 3");
+			Assert.Equal("x1.3", map.textScale.text);
 			g.Do(Enumerable.Repeat("pinch 3 2", 30).ToArray());
 			Assert.Equal(0.5f, map.iScale);
 			Assert.Equal("x0.5", map.textScale.text);

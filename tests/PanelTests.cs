@@ -44,6 +44,7 @@ public class PanelTests
 			Assert.Contains("text_msgSelect: Upgrade for 150000 money?", g.Screen());
 			g.Do("GUIMsgSelect.ButtonTrue");
 			s = g.Screen();
+			Assert.DoesNotContain("ui_msgSelect", s);
 			Assert.Equal(50000L, g.Long("SELECT Money FROM Country WHERE CountryID=1"));
 			Assert.Equal(1L, g.Long("SELECT RLevel FROM Country WHERE CountryID=1"));
 			Assert.Contains("text_msg: The armament has been upgraded.", s);
@@ -56,7 +57,7 @@ public class PanelTests
 			s = g.Screen();
 			Assert.Contains("text_activeTypeName: Missile Ship", s);
 			Assert.Contains("text_upgradeTypeName: None", s);
-			Assert.Contains("text_msgSelect: Upgrade for 150000 money?", s);
+			Assert.DoesNotContain("ui_msgSelect", s);
 			Assert.Equal(5L, g.Long("SELECT NLevel FROM Country WHERE CountryID=1"));
 		}
 	}
@@ -64,22 +65,25 @@ public class PanelTests
 	[Fact]
 	public void PolicyShowsItsPageAndSetsSharesWithinTheRemainder()
 	{
-		using (Game g = Game.NewGame(1))
+		using (Game g = Game.NewGame(19))
 		{
 			g.Do("SYS.MainButtomMenuChildGroup ui_policy", "GUIPolicy.MenuSwitch 2");
 			GUIPolicy policy = Player.Find<GUIPolicy>();
 			Assert.True(policy.goMenu[2].activeInHierarchy);
 			Assert.False(policy.goMenu[0].activeSelf);
 
-			// P30 A30 I10 B10 leave 20.
-			g.Do("GUIPolicy.GDPToggleSelect 2");
-			Assert.Equal(40L, g.Long("SELECT PGDP FROM Country WHERE CountryID=1"));
-			g.Do("GUIPolicy.GDPToggleSelect 13");
-			Assert.Equal(10L, g.Long("SELECT IGDP FROM Country WHERE CountryID=1"));
+			// Austro-Hungary's P30 A20 I20 B10 leave 20.
+			string shares = "SELECT PGDP||','||AGDP||','||IGDP||','||BGDP FROM Country WHERE CountryID=19";
+			g.Do("GUIPolicy.GDPToggleSelect 2", "GUIPolicy.GDPToggleSelect 14");
+			Assert.Equal("40,20,20,10", g.Scalar(shares));
 			Assert.Contains("text_msg: Only 10% of the budget is unassigned.", g.Screen());
 			g.Do("GUIPolicy.GDPToggleSelect 17");
-			Assert.Equal(20L, g.Long("SELECT BGDP FROM Country WHERE CountryID=1"));
+			Assert.Equal("40,20,20,20", g.Scalar(shares));
 			Assert.Contains("text_playerRemain: 0%", g.Screen());
+			// P20 A0 I10 B0 leave 70: the panel shows the whole income the turn pays.
+			g.Do("GUIPolicy.GDPToggleSelect 0", "GUIPolicy.GDPToggleSelect 5", "GUIPolicy.GDPToggleSelect 11", "GUIPolicy.GDPToggleSelect 15");
+			Assert.Contains("text_playerRemain: 70%", g.Screen());
+			Assert.Equal("+" + g.Long("SELECT sum(Business)*14 FROM Map WHERE CountryID=19"), Gor.text_playerIncome.text);
 		}
 	}
 

@@ -73,14 +73,20 @@ public class StartTests
 		{
 			g.Do("set IniStart.dropdown_language 3", "IniStart.LanguageSwitch");
 			Assert.Equal("French", LocalizationManager.CurrentLanguage);
-			g.Do("set IniStart.dropdown_language 12", "IniStart.LanguageSwitch");
+			// A saved language the game does not know leaves the current one.
+			PlayerPrefs.SetInt("Language", 12);
+			Restart(g);
 			Assert.Equal("French", LocalizationManager.CurrentLanguage);
 
+			// Every language names each country once, so a country is found by its name.
+			for (int i = 0; i < 12; i++)
+				Assert.Equal(0L, g.Long("SELECT count(*) - count(DISTINCT CountryN" + i + ") FROM Country_Source"));
 			// The country list speaks the language chosen last.
 			g.Do("set IniStart.dropdown_language 3", "IniStart.LanguageSwitch", "IniStart.NewGame");
-			Assert.Equal("Japon", Player.Find<IniStart>().dropdown_country.options[1].text);
-			g.Do("set IniStart.dropdown_country 1", "IniStart.CountryListSelect", "IniStart.NewData");
-			Assert.Equal(2, PlayerPrefs.GetInt("PlayerCountryID", 0));
+			IniStart ini = Player.Find<IniStart>();
+			Assert.Equal("Japon", ini.dropdown_country.options[1].text);
+			g.Do("set IniStart.dropdown_country " + ini.dropdown_country.options.FindIndex(o => o.text == "Chine-Dian"), "IniStart.CountryListSelect", "IniStart.NewData");
+			Assert.Equal(7, PlayerPrefs.GetInt("PlayerCountryID", 0));
 		}
 	}
 

@@ -117,19 +117,19 @@ public class TurnTests
 	[Fact]
 	public void EditorPlacesACityAndAddsCitiesAndCountries()
 	{
-		using (Game g = Game.NewGame(2))
+		// A fresh save folder: the Start scene opens first and makes the database.
+		using (Game g = new Game("Editor"))
 		{
-			g.Player.Start("Editor");
 			EditGameCity e = Player.Find<EditGameCity>();
 			long countries = g.Long("SELECT count(*) FROM Country_Source");
 			foreach (UnityEngine.UI.Dropdown d in new[] { e.CountryID, e.Aliance, e.Enemy })
 				Assert.Equal(countries + 1, d.options.Count);
 			Assert.Equal(g.Scalar("SELECT CountryN1 FROM Country_Source where CountryID=1"), e.CountryID.options[1].text);
 
-			// The view is centred on Tokyo (14551.01, 5843.646) at scale 1: a screen unit is 100 map units.
+			// With no game saved the view stays at the map's origin, at scale 1: a screen unit is 100 map units.
 			g.Do("dblclick 3 1", "dblclick 1 2");
-			Assert.Equal("23", Player.Live().Single(o => o.name == "NewCity").transform.parent.name);
-			Assert.Contains("Bld_Pos: 14651.01,6043.646", g.Screen());
+			Assert.Single(Player.Live(), o => o.name == "NewCity");
+			Assert.Contains("Bld_Pos: 100,200", g.Screen());
 
 			string city = "SELECT count(*) FROM Map where CityName0='Foo'";
 			g.Do("set EditGameCity.CityName0 Foo", "set EditGameCity.CityName1 Foo1", "set EditGameCity.CityName2 Foo2",
@@ -140,7 +140,7 @@ public class TurnTests
 			Assert.Equal(0L, g.Long(city));
 			g.Do("set EditGameCity.CountryID 3", "EditGameCity.DataBuildAdd");
 			Assert.Equal(1L, g.Long(city));
-			Assert.Equal("14651.01,6043.646,3,40,7", g.Scalar("SELECT x_axis||','||y_axis||','||CountryID||','||Business||','||Navy FROM Map_Source where CityName0='Foo'"));
+			Assert.Equal("100.0,200.0,3,40,7", g.Scalar("SELECT x_axis||','||y_axis||','||CountryID||','||Business||','||Navy FROM Map_Source where CityName0='Foo'"));
 
 			g.Do("set EditGameCity.CountryName0 Utopia", "set EditGameCity.CountryName1 U1", "set EditGameCity.CountryName2 U2",
 				"set EditGameCity.Money 900", "set EditGameCity.PGDP 20", "set EditGameCity.AGDP 10", "set EditGameCity.IGDP 10",
