@@ -149,7 +149,7 @@ public class DataV1_0_0 : MonoBehaviour {
 		// these UPDATEs, which is not an error. Rows 99 to 101 exist only because of the INSERTs
 		// at the top of this method.
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Pékin',CityName4 = 'Beijing',CityName5 = 'Beijing',CityName6 = 'пекин',CityName7 = 'بكين',CityName8 = 'Peking',CityName9 = '北京' where CityID = '1'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Guangzhou',CityName4 = 'Guangzhou',CityName5 = 'Guangzhou',CityName6 = 'гуанчжоу',CityName7 = 'гуанчжоу',CityName8 = 'Guangzhou',CityName9 = '広州' where CityID = '2'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Guangzhou',CityName4 = 'Guangzhou',CityName5 = 'Guangzhou',CityName6 = 'гуанчжоу',CityName7 = 'قوانغتشو',CityName8 = 'Guangzhou',CityName9 = '広州' where CityID = '2'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Taïwan',CityName4 = 'Taiwán',CityName5 = 'Taiwan',CityName6 = 'тайвань',CityName7 = 'تايوان',CityName8 = 'Taiwan',CityName9 = '台灣' where CityID = '3'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Hainan',CityName4 = 'Hainan',CityName5 = 'Hainan',CityName6 = 'хайнань',CityName7 = 'هاينان',CityName8 = 'Hainan',CityName9 = '海南' where CityID = '4'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Nanjing',CityName4 = 'Nanjing',CityName5 = 'Nanjing',CityName6 = 'нанкин',CityName7 = 'نانجينغ',CityName8 = 'Nanjing',CityName9 = '南京' where CityID = '5'");
@@ -216,7 +216,7 @@ public class DataV1_0_0 : MonoBehaviour {
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Nuck',CityName4 = 'Nuuk',CityName5 = 'Nuuk',CityName6 = '努克',CityName7 = '努克',CityName8 = 'Nuuk',CityName9 = 'ヌークs' where CityID = '66'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Istanbul',CityName4 = 'Estambul',CityName5 = 'Istambul',CityName6 = 'стамбул',CityName7 = 'اسطنبول',CityName8 = 'Istanbul',CityName9 = 'イスタンブール' where CityID = '67'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Riyad',CityName4 = 'Riad',CityName5 = 'Riyadh',CityName6 = 'Эр - Рияд',CityName7 = 'الرياض',CityName8 = 'Riad',CityName9 = 'リヤド' where CityID = '68'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Le Caire',CityName4 = 'El Cairo',CityName5 = 'Cairo',CityName6 = 'Каир',CityName7 = 'Каир',CityName8 = 'Kairo',CityName9 = 'カイロ' where CityID = '69'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Le Caire',CityName4 = 'El Cairo',CityName5 = 'Cairo',CityName6 = 'Каир',CityName7 = 'القاهرة',CityName8 = 'Kairo',CityName9 = 'カイロ' where CityID = '69'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Bagdad',CityName4 = 'Bagdad',CityName5 = 'Bagdá',CityName6 = 'багдад',CityName7 = 'بغداد',CityName8 = 'Bagdad',CityName9 = 'バグダード' where CityID = '70'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Tbilissi',CityName4 = 'Tbilisi',CityName5 = 'Tbilisi',CityName6 = 'тбилиси',CityName7 = 'تبليسي',CityName8 = 'Tiflis',CityName9 = 'トビリシ' where CityID = '71'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Varsovie',CityName4 = 'Varsovia',CityName5 = 'Varsóvia',CityName6 = 'варшава',CityName7 = 'وارسو',CityName8 = 'Warschau',CityName9 = 'ワルシャワ' where CityID = '72'");

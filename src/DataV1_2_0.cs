@@ -340,7 +340,7 @@ public class DataV1_2_0 : MonoBehaviour {
             + "'Warship','战舰','戰艦',"
             + "'Missile Ship','导弹舰','飛彈艦',"
             + "'CHN-WM', 3000000,38000,5,"
-            + "'The cruiser is a large surface ship with strong firepower and many uses, mainly in the ocean. The cruiser is equipped with strong offensive and defensive weapons, with high speed and seaworthiness, and can conduct ocean operations for a long time under harsh climate conditions.',"
+            + "'It has huge combat power and plays an important role in modern naval warfare, and unmanned carrier aircraft can take off from and land on it.',"
             +"'具有巨大战斗威力，在现代海战中发挥重要作用，可以提供无人舰载机起飞和降落。',"
             +"'具有巨大戰鬥威力，在現代海戰中發揮重要作用，可以提供無人艦載機起飛和降落。')");
         #endregion
