@@ -117,6 +117,7 @@ public class AIAliance : MonoBehaviour {
 				GOR.ui_msg.SetActive(true);
 				GOR.goColFullScreen.SetActive(true);
 			}
+			reader.Close ();
 			db.Close ();
 		
 		}

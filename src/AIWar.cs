@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 public class AIWar : MonoBehaviour {	
 	public GOR GOR;	
@@ -211,8 +212,8 @@ public class AIWar : MonoBehaviour {
 						
 						if(carmyloss!=0){	
 							// The city falls only when one loss figure covers the sum of all four
-							// garrisons. The partial branch below takes that same figure from each
-							// garrison on its own.
+							// garrisons. The partial branch below takes that figure from the army
+							// first and passes what is left on to armor, air force and navy.
 							if(carmyloss>=ecaa+ecar+ecaf+ecan){
 								// Ownership passes to the attacker and the garrison is cleared.
 								GOR.ISE.DBCN("UPDATE Map_update SET Capital=0,CountryID = "+CouID+",Army = 0,Armor = 0,Forces = 0,Navy = 0,Recruit=1 Where CityID = "+Enemy1+"");
@@ -247,27 +248,32 @@ public class AIWar : MonoBehaviour {
 										break;
 								}
 								GOR.ISE.DBCN(" DELETE FROM MapArmy_update Where ID ="+DTID);
-								// Every nation aiming at this city loses it as a target, so each
-								// one picks a new target on a later pass; this nation's other
-								// armies stop aiming at the city it now owns.
+								// Every nation aiming at this city, as Enemy1 or Enemy2, loses it as a
+								// target, so each one picks a new target on a later pass; this nation's
+								// other armies stop aiming at the city it now owns.
 								GOR.ISE.DBCN("UPDATE Country_update SET Enemy1=0 Where Enemy1 = "+Enemy1);
+								GOR.ISE.DBCN("UPDATE Country_update SET Enemy2=0 Where Enemy2 = "+Enemy1);
 								Enemy1 = 0;
+								Enemy2 = 0;
 							}else{
 								if(carmyloss>=ecaa){
 									GOR.ISE.DBCN("UPDATE Map_update SET Army = 0 Where  CityID = "+Enemy1+"");
 								}else{
 									GOR.ISE.DBCN("UPDATE Map_update SET Army = Army-"+(int)carmyloss+" Where  CityID = "+Enemy1+"");
 								}
+								carmyloss = carmyloss-System.Math.Min(carmyloss, ecaa);
 								if(carmyloss>=ecar){
 									GOR.ISE.DBCN("UPDATE Map_update SET Armor = 0 Where  CityID = "+Enemy1+"");
 								}else{
 									GOR.ISE.DBCN("UPDATE Map_update SET Armor = Armor-"+(int)carmyloss+" Where  CityID = "+Enemy1+"");
 								}
+								carmyloss = carmyloss-System.Math.Min(carmyloss, ecar);
 								if(carmyloss>=ecaf){
 									GOR.ISE.DBCN("UPDATE Map_update SET Forces = 0 Where  CityID = "+Enemy1+"");
 								}else{
 									GOR.ISE.DBCN("UPDATE Map_update SET Forces = Forces-"+(int)carmyloss+" Where  CityID = "+Enemy1+"");
 								}
+								carmyloss = carmyloss-System.Math.Min(carmyloss, ecaf);
 								if(carmyloss>=ecan){
 									GOR.ISE.DBCN("UPDATE Map_update SET Navy = 0 Where  CityID = "+Enemy1+"");
 								}else{
@@ -286,7 +292,7 @@ public class AIWar : MonoBehaviour {
 						// - old) * 250 / AB, so an army 1000 away at (0,0) heading for (1000,0)
 						// lands on (250,0). AB is never zero here, because any army that close is
 						// inside the 250 box and fights instead.
-						GOR.ISE.DBCN("UPDATE MapArmy_update SET x_axis = (("+xAxis+"-x_axis)*250+x_axis*"+AB+")/"+AB+",y_axis = (("+yAxis+"-y_axis)*250+y_axis*"+AB+")/"+AB+" Where ID ="+DTID);
+						GOR.ISE.DBCN("UPDATE MapArmy_update SET x_axis = (("+xAxis.ToString(CultureInfo.InvariantCulture)+"-x_axis)*250+x_axis*"+AB.ToString(CultureInfo.InvariantCulture)+")/"+AB.ToString(CultureInfo.InvariantCulture)+",y_axis = (("+yAxis.ToString(CultureInfo.InvariantCulture)+"-y_axis)*250+y_axis*"+AB.ToString(CultureInfo.InvariantCulture)+")/"+AB.ToString(CultureInfo.InvariantCulture)+" Where ID ="+DTID);
 					}
 				}else{
 					//*/Enemy2
@@ -401,31 +407,31 @@ public class AIWar : MonoBehaviour {
 					if(Place == 1 && NCArmy>2){
 						// Each new army appears at a random point within ±250 of the city, which
 						// puts it near the edge of the fight box.
-						GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'A',"+CAlevel+","+(int)(NCArmy*0.8)+",0 )");
+						GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'A',"+CAlevel+","+(int)(NCArmy*0.8)+",0 )");
 						if(NCArmor>2){
-							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'R',"+CRlevel+","+(int)(NCArmor*0.5)+",0 )");
+							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'R',"+CRlevel+","+(int)(NCArmor*0.5)+",0 )");
 						}
 						if(NCNavy>2){
-							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'N',"+CNlevel+","+(int)(NCNavy*0.5)+",0 )");
+							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'N',"+CNlevel+","+(int)(NCNavy*0.5)+",0 )");
 						}
 						// The garrison kept is cast on its own, so rounding can lose a unit. An
 						// army of 9 sends 7 and keeps 1.
-						GOR.ISE.DBCN("UPDATE Map_update SET Army="+(int)(NCArmy*0.2)+",Armor="+(int)(NCArmor*0.5)+",Navy="+(int)(NCNavy*0.5)+" Where  CityID = "+NewCa+""); //Update
+						GOR.ISE.DBCN("UPDATE Map_update SET Army="+(int)(NCArmy*0.2)+",Armor="+(NCArmor>2?(int)(NCArmor*0.5):NCArmor)+",Navy="+(NCNavy>2?(int)(NCNavy*0.5):NCNavy)+" Where  CityID = "+NewCa+""); //Update
 					}else if(Place == 2){
 						if(NCNavy>2){
-							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'N',"+CNlevel+","+(int)(NCNavy*0.8)+",0 )");
+							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'N',"+CNlevel+","+(int)(NCNavy*0.8)+",0 )");
 						}
 						if(NCArmy>2){
-							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'A',"+CAlevel+","+(int)(NCArmy*0.5)+",0 )");
+							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'A',"+CAlevel+","+(int)(NCArmy*0.5)+",0 )");
 						}
 						if(NCArmor>2){
-							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'R',"+CRlevel+","+(int)(NCArmor*0.5)+",0 )");
+							GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'R',"+CRlevel+","+(int)(NCArmor*0.5)+",0 )");
 						}
-						GOR.ISE.DBCN("UPDATE Map_update SET Navy="+(int)(NCNavy*0.2)+",Armor="+(int)(NCArmor*0.5)+",Army="+(int)(NCArmy*0.5)+" Where  CityID = "+NewCa);//Update					
+						GOR.ISE.DBCN("UPDATE Map_update SET Navy="+(NCNavy>2?(int)(NCNavy*0.2):NCNavy)+",Armor="+(NCArmor>2?(int)(NCArmor*0.5):NCArmor)+",Army="+(NCArmy>2?(int)(NCArmy*0.5):NCArmy)+" Where  CityID = "+NewCa);//Update					
 					}
 					if(NCForces>2){
 						// All air forces leave. None are kept in the city.
-						GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250))+","+(NCyAxis+Random.Range(-250, 250))+","+CouID+","+NewCa+",'F',"+CFlevel+","+NCForces+",0 )");
+						GOR.ISE.DBCN("INSERT INTO MapArmy_update (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES ("+(NCxAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+(NCyAxis+Random.Range(-250, 250)).ToString(CultureInfo.InvariantCulture)+","+CouID+","+NewCa+",'F',"+CFlevel+","+NCForces+",0 )");
 						GOR.ISE.DBCN("UPDATE Map_update SET Forces = 0 Where  CityID = "+NewCa+""); //Update
 					}
 					//*/Backup

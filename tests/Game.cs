@@ -65,5 +65,6 @@ public sealed class Game : IDisposable
 		UnityEngine.Application.systemLanguage = UnityEngine.SystemLanguage.English;
 		UnityEngine.Application.platform = UnityEngine.RuntimePlatform.LinuxPlayer;
 		I2.Loc.LocalizationManager.CurrentLanguage = "English";
+		System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 	}
 }

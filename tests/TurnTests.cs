@@ -95,7 +95,9 @@ public class TurnTests
 			Assert.NotEqual(0L, Enemy1(g, 18));
 			Assert.Equal(0L, g.Long("SELECT count(*) FROM Map where CountryID=19 and CityID=" + Enemy1(g, 18)));
 
-			// The player attacks Harbin: China-Feng turns hostile, picks ShenYang (187), then reinforces.
+			// The player attacks Harbin: China-Feng turns hostile, picks ShenYang (187), then reinforces; under a
+			// culture that writes a decimal comma, armies still march and are sent out.
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
 			UnityEngine.Random.InitState(5);
 			g.Do("tap army 500", "tap city 11", "GUIArmyAct.ExeClick");
 			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=6"));
@@ -104,12 +106,19 @@ public class TurnTests
 			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=6"));
 			Assert.Equal(6088.6, System.Convert.ToDouble(g.Scalar("SELECT y_axis FROM MapArmy where ID=501")), 1);
 
-			// Inside JiNan's box the armor army takes it from its 1 armor and garrisons its 100.
+			// Inside JiNan's box the armor army attacks; a garrison that holds loses one sum, the army's first.
+			g.Scalar("UPDATE Map SET Army=100000,Armor=100000,Forces=0,Navy=0 where CityID=182");
+			Turn(g);
+			Assert.Equal("5,93906,100000", g.Scalar("SELECT CountryID||','||Army||','||Armor FROM Map where CityID=182"));
+			// It takes JiNan, aimed at through Enemy2, from its 1 armor and garrisons its 100; no one aims at it any more.
 			g.Scalar("UPDATE Map SET Army=0,Armor=1,Forces=0,Navy=0,Recruit=0 where CityID=182");
+			g.Scalar("UPDATE MapArmy SET Number=100 where ID=501");
+			g.Scalar("UPDATE Country SET Enemy2=182 where CountryID=1");
 			Turn(g);
 			Assert.Contains("text: China-Yuan Attack China-Zhi JiNan city,the city has fallen", g.Screen());
 			Assert.Equal("1,0,100", g.Scalar("SELECT CountryID||','||Army||','||Armor FROM Map where CityID=182"));
 			Assert.Equal(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=1") + Enemy1(g, 1));
+			Assert.Equal(0L, g.Long("SELECT Enemy2 FROM Country where CountryID=1"));
 			Assert.NotEqual(0L, g.Long("SELECT count(*) FROM MapArmy where CountryID=6"));
 		}
 	}
