@@ -134,19 +134,19 @@ public class EditGameCity : MonoBehaviour {
 		{
 			GOR.ISE.db.Open();
 			GOR.ISE.DBCN("INSERT INTO Map_Source (x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,Capital,Type,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit)"
-				+ " VALUES (" + mux + "," + muy + "," + CountryID.value + ",'" + SqlText(CityName0.text) + "','" + SqlText(CityName1.text) + "','" + SqlText(CityName2.text) + "',"
+				+ " VALUES (" + mux.ToString(CultureInfo.InvariantCulture) + "," + muy.ToString(CultureInfo.InvariantCulture) + "," + CountryID.value + ",'" + SqlText(CityName0.text) + "','" + SqlText(CityName1.text) + "','" + SqlText(CityName2.text) + "',"
 				+ Capital.value + "," + (BuildType.value + 1) + ","+ (Place.value + 1) + "," 
 				+ SqlNumber(Popularity.text) + "," + SqlNumber(Agriculture.text) + "," + SqlNumber(Industry.text) + "," + SqlNumber(Business.text) + "," + SqlNumber(Army.text) + "," + SqlNumber(Forces.text) + "," + SqlNumber(Navy.text) + "," + Recruit.value + ")");
 
 			GOR.ISE.DBCN("INSERT INTO Map (x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,Capital,Type,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit)"
-				+ " VALUES (" + mux + "," + muy + "," + CountryID.value + ",'" + SqlText(CityName0.text) + "','" + SqlText(CityName1.text) + "','" + SqlText(CityName2.text) + "',"
+				+ " VALUES (" + mux.ToString(CultureInfo.InvariantCulture) + "," + muy.ToString(CultureInfo.InvariantCulture) + "," + CountryID.value + ",'" + SqlText(CityName0.text) + "','" + SqlText(CityName1.text) + "','" + SqlText(CityName2.text) + "',"
 				+ Capital.value + "," + (BuildType.value + 1) + ","+ (Place.value + 1) + ","
 				+ SqlNumber(Popularity.text) + "," + SqlNumber(Agriculture.text) + "," + SqlNumber(Industry.text) + "," + SqlNumber(Business.text) + "," + SqlNumber(Army.text) + "," + SqlNumber(Forces.text) + "," + SqlNumber(Navy.text) + "," + Recruit.value + ")");
 			GOR.ISE.db.Close();
+			// The marker stays on the map after saving, but is no longer destroyed by the next
+			// double-click; an unsaved marker still is.
+			goNewCity = null;
 		}
-		// The marker stays on the map after saving, but is no longer destroyed by the next
-		// double-click.
-		goNewCity = null;
 	}
 	public void DataCountryAdd()
 	{//添加新国家

@@ -127,15 +127,17 @@ public class EvenArmy : MonoBehaviour {
 		float fBeSelectArmyY = GOR.ISE.dbReader.GetFloat(GOR.ISE.dbReader.GetOrdinal("y_axis"));
 		GOR.vBeSelectArmy = new Vector3(fBeSelectArmyX,fBeSelectArmyY,0);
 		
-		// The target is also tested one map width to the left, so armies across the horizontal
-		// wrap still count as in range.
+		// The target is also tested one map width to the left and to the right, so armies across
+		// the horizontal wrap still count as in range.
 		Vector3 vBeSelectArmyTo = new Vector3(GOR.vBeSelectArmy.x - 16384,GOR.vBeSelectArmy.y,0);
+		Vector3 vBeSelectArmyTo2 = new Vector3(GOR.vBeSelectArmy.x + 16384,GOR.vBeSelectArmy.y,0);
 		// Distances are divided by 100 before comparison with g_fRadeRange.
 		float iDis0 = Vector3.Distance(GOR.vSelectArmy,GOR.vBeSelectArmy) / 100;
 		float iDis1 = Vector3.Distance(GOR.vSelectArmy,vBeSelectArmyTo) / 100;
+		float iDis2 = Vector3.Distance(GOR.vSelectArmy,vBeSelectArmyTo2) / 100;
 
-		// Out of range in both directions shows the no-way message and prepares no attack.
-		if(iDis0 > GOR.g_fRadeRange && iDis1 > GOR.g_fRadeRange)
+		// Out of range in every direction shows the no-way message and prepares no attack.
+		if(iDis0 > GOR.g_fRadeRange && iDis1 > GOR.g_fRadeRange && iDis2 > GOR.g_fRadeRange)
 		{//超过行军范围
 			GOR.btn_actEditClickTrue.SetActive(false);
 			GOR.goColFullScreen.SetActive(true);

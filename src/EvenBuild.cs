@@ -141,9 +141,9 @@ public class EvenBuild : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Checks whether the clicked city is within range of the selected army, counting the copy of
-	/// the map one width (16384) to the left, then offers garrison for own cities or attack for
-	/// others.
+	/// Checks whether the clicked city is within range of the selected army, counting the copies of
+	/// the map one width (16384) to the left and to the right, then offers garrison for own cities
+	/// or attack for others.
 	/// </summary>
 	public void CityOrderShow (){
 
@@ -156,14 +156,16 @@ public class EvenBuild : MonoBehaviour {
 		GOR.vSelectCity = new Vector3 (fXTemp, fYTemp, 0);
 
 		// The map wraps horizontally every 16384 units, so the city is also measured at its
-		// wrapped position to the left.
+		// wrapped positions to the left and to the right.
 		Vector3 vOverUnit = new Vector3(fXTemp-16384, fYTemp, 0);
+		Vector3 vOverUnit2 = new Vector3(fXTemp+16384, fYTemp, 0);
 		// Map units are divided by 100 to compare against g_fRadeRange, the same scale used by the
 		// placement check.
 		float fNowDis = Vector3.Distance (GOR.vSelectCity, GOR.vSelectArmy) / 100;
 		float fOverDis = Vector3.Distance (vOverUnit, GOR.vSelectArmy) / 100;
+		float fOverDis2 = Vector3.Distance (vOverUnit2, GOR.vSelectArmy) / 100;
 
-		if (fNowDis > GOR.g_fRadeRange && fOverDis >GOR.g_fRadeRange) {
+		if (fNowDis > GOR.g_fRadeRange && fOverDis >GOR.g_fRadeRange && fOverDis2 >GOR.g_fRadeRange) {
 			GOR.btn_actEditClickTrue.SetActive (false);
 			GOR.text_msg.text = GOR.LangSystem.ArmyMNoWay [GOR.iL];
 			GOR.ui_msg.SetActive (true);

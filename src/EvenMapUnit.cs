@@ -31,12 +31,12 @@ public partial class EvenMapUnit : MonoBehaviour {
 				
 				float dis = Vector2.Distance (touch0.position, touch1.position);
 
-				// Each move event changes scale by a fixed step of iScaleVar * scaleDump, whatever
-				// the pinch speed, then clamps it.
+				// Each move event that changes the finger distance changes scale by a fixed step of
+				// iScaleVar * scaleDump, whatever the pinch speed, then clamps it.
 				if (dis-lastDis>0) {
 
 					MAP.iScale=MAP.iScale+MAP.iScaleVar*(scaleDump);
-				} else {
+				} else if (dis-lastDis<0) {
 					
 					MAP.iScale=MAP.iScale-MAP.iScaleVar*(scaleDump);
 				}

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -39,7 +40,7 @@ public class GUIArmyAct : MonoBehaviour
                 // The one-letter service code is mapped to its Map column name; the code itself is
                 // stored unchanged in MapArmy below.
                 GOR.ISE.DBCN("UPDATE Map SET " + m_sArmyServices + " = " + m_sArmyServices + " -" + GOR.iSelectArmyNum + " where CityID = " + GOR.iSelectCityID + "");
-                GOR.ISE.DBCN("INSERT INTO MapArmy (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES (" + GOR.fSelectXaxis + "," + GOR.fSelectYaxis + "," + GOR.iPlayerCountryID + "," + GOR.iSelectCityID + ",'" + GOR.sSelectArmyServices + "'," + GOR.iSelectArmyLv + "," + GOR.iSelectArmyNum + ",1 )");
+                GOR.ISE.DBCN("INSERT INTO MapArmy (x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES (" + GOR.fSelectXaxis.ToString(CultureInfo.InvariantCulture) + "," + GOR.fSelectYaxis.ToString(CultureInfo.InvariantCulture) + "," + GOR.iPlayerCountryID + "," + GOR.iSelectCityID + ",'" + GOR.sSelectArmyServices + "'," + GOR.iSelectArmyLv + "," + GOR.iSelectArmyNum + ",1 )");
                 break;
             case 2:
                 // Positions past 16384 are brought back by one span of 16384 before being stored.
@@ -48,7 +49,7 @@ public class GUIArmyAct : MonoBehaviour
                 {
                     m_fSelectXaxis = GOR.fSelectXaxis - 16384;
                 }
-                GOR.ISE.DBCN("UPDATE MapArmy SET x_axis = " +m_fSelectXaxis + ",y_axis = " + GOR.fSelectYaxis + ",Action = 1 where ID = " + GOR.iSelectArmyID + "");
+                GOR.ISE.DBCN("UPDATE MapArmy SET x_axis = " +m_fSelectXaxis.ToString(CultureInfo.InvariantCulture) + ",y_axis = " + GOR.fSelectYaxis.ToString(CultureInfo.InvariantCulture) + ",Action = 1 where ID = " + GOR.iSelectArmyID + "");
                 if (GOR.goSelectObject != null)
                 {
                     GOR.goSelectObject.SetActive(false);
@@ -244,6 +245,13 @@ public class GUIArmyAct : MonoBehaviour
             }
 
         }
+        else
+        {
+            //我軍無損失 仍算已行動
+            GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1 Where ID =" + GOR.iSelectArmyID);
+            goSelectArmy.transform.GetChild(1).GetComponent<SpriteRenderer>().color = new Color(255f / 255f, 255f / 255f, 255f / 255f, 1f);
+            goSelectArmy.name = "Over";
+        }
         //改變該城市防守數量
         if (m_fBeSelectLoass != 0)
         {
@@ -280,8 +288,8 @@ public class GUIArmyAct : MonoBehaviour
             }
             else 
             {
-                // Each branch is compared against the same whole loss; branches do not share it
-                // out, so one roll can wipe several branches.
+                // The loss is taken from the army first; what is left passes on to armor, air force
+                // and navy, so the branches share one loss.
                 if (m_fBeSelectLoass >= GOR.iCityArmysNum)
                 {
                     GOR.ISE.DBCN("UPDATE Map SET Army = 0 Where  CityID = " + GOR.iSelectCityID);
@@ -292,6 +300,7 @@ public class GUIArmyAct : MonoBehaviour
                     //城市尚未淪陷 更改城市守軍
                     GOR.ISE.DBCN("UPDATE Map SET Army = Army-" + (int)m_fBeSelectLoass + " Where  CityID = " + GOR.iSelectCityID);
                 }
+                m_fBeSelectLoass = m_fBeSelectLoass - System.Math.Min(m_fBeSelectLoass, GOR.iCityArmysNum);
 
 
                 if (m_fBeSelectLoass >= GOR.iCityArmorNum)
@@ -302,6 +311,7 @@ public class GUIArmyAct : MonoBehaviour
                 {
                     GOR.ISE.DBCN("UPDATE Map SET Armor = Armor-" + (int)m_fBeSelectLoass + " Where  CityID = " + GOR.iSelectCityID);
                 }
+                m_fBeSelectLoass = m_fBeSelectLoass - System.Math.Min(m_fBeSelectLoass, GOR.iCityArmorNum);
 
 
                 if (m_fBeSelectLoass >= GOR.iCityForcesNum)
@@ -312,6 +322,7 @@ public class GUIArmyAct : MonoBehaviour
                 {
                     GOR.ISE.DBCN("UPDATE Map SET Forces = Forces-" + (int)m_fBeSelectLoass + " Where  CityID = " + GOR.iSelectCityID);
                 }
+                m_fBeSelectLoass = m_fBeSelectLoass - System.Math.Min(m_fBeSelectLoass, GOR.iCityForcesNum);
 
 
                 if (m_fBeSelectLoass >= GOR.iCityNavyNum)
@@ -393,6 +404,13 @@ public class GUIArmyAct : MonoBehaviour
                 goSelectArmy.name = "Over";
             }
 
+        }
+        else
+        {
+            //我軍無損失 仍算已行動
+            GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1 Where ID =" + GOR.iSelectArmyID);
+            goSelectArmy.transform.GetChild(1).GetComponent<SpriteRenderer>().color = new Color(255f / 255f, 255f / 255f, 255f / 255f, 1f);
+            goSelectArmy.name = "Over";
         }
         //改變敵軍隊數量
         if (m_iBeSelectLoass != 0)

@@ -297,7 +297,7 @@ public class IniStart : MonoBehaviour
 		ISE.DBCR("SELECT CountryID FROM Country_Source where CountryN" + sysLanguage + "= '" + dropdown_country.captionText.text.Replace("'", "''") + "'");
 		ISE.dbReader.Read();
 		int CountryID = ISE.dbReader.GetInt16(ISE.dbReader.GetOrdinal("CountryID")); 
-		
+		ISE.dbReader.Close();
 		ISE.db.Close();
 		iSelectCountryID = CountryID;
 	}
@@ -310,6 +310,7 @@ public class IniStart : MonoBehaviour
 		//读取当前语言设定
 		int sysLanguage = PlayerPrefs.GetInt("Language", 0);
 		ISE.DBCR("SELECT CountryN" + sysLanguage + " FROM Country_Source where CountryN0!='Walker' and Status ='正常'");
+		dropdown_country.options.Clear();
 		while (ISE.dbReader.Read())
         {
 			//显示国家正常国家
@@ -317,6 +318,7 @@ public class IniStart : MonoBehaviour
 			option.text = ISE.dbReader["CountryN" + sysLanguage].ToString();
 			dropdown_country.options.Add(option);
 		}
+		ISE.dbReader.Close();
 		ISE.db.Close();
 	}
 

@@ -118,6 +118,8 @@ public class MapTests
 		using (Game g = Game.NewGame(19))
 		{
 			GOR gor = Gor;
+			// Positions are written to the database alike under a culture that writes a decimal comma.
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
 			g.Do("tap city 59", "GUIMapCity.CityArmyMoveChoice", "GUIMapCity.CityArmyMoveRangeRaderShow");
 			Assert.Equal("Choose how many troops to send.", Msg);
 			Assert.Equal(0, gor.iMapMode);
@@ -181,7 +183,8 @@ public class MapTests
 			UnityEngine.Random.InitState(5);
 			g.Do("GUIArmyAct.ExeClick");
 			Assert.Equal(28720L, g.Long("SELECT Number FROM MapArmy where ID=3"));
-			Assert.Equal("20|23520|0|0", g.Scalar("SELECT CountryID||'|'||Army||'|'||Armor||'|'||Forces FROM Map where CityID=61"));
+			// The loss of 7200 is taken from the army, which covers it: the armor and the air force keep theirs.
+			Assert.Equal("20|23520|1|2", g.Scalar("SELECT CountryID||'|'||Army||'|'||Armor||'|'||Forces FROM Map where CityID=61"));
 			Assert.Equal(5L, g.Long("SELECT Policy FROM Country where CountryID=20"));
 			// Army 1 takes the weakened city; Serbia, left without a city, is removed.
 			UnityEngine.Random.InitState(7);
@@ -212,6 +215,42 @@ public class MapTests
 			// Belgrade held by a million armor alone (power 1 each) does not fall to army 3 (power 143600).
 			g.Do("tap army 3", "tap city 61", "GUIArmyAct.ExeClick");
 			Assert.Equal(3L, g.Long("SELECT CountryID FROM Map where CityID=61"));
+		}
+	}
+
+	[Fact]
+	public void AnAttackWithoutLossStillUsesTheArmysTurn()
+	{
+		using (Game g = War())
+		{
+			// Seed 14 rolls the attacker's loss as 0.
+			UnityEngine.Random.InitState(14);
+			g.Do("tap army 3", "tap city 61", "GUIArmyAct.ExeClick");
+			UnityEngine.Random.InitState(14);
+			g.Do("tap army 4", "tap army 7", "GUIArmyAct.ExeClick");
+			Assert.Equal("30000|1|10|1", g.Scalar("SELECT group_concat(Number||'|'||Action,'|') FROM MapArmy where ID in (3,4)"));
+		}
+	}
+
+	[Fact]
+	public void OrdersReachAcrossTheMapsWrap()
+	{
+		using (Game g = Game.NewGame(19))
+		{
+			// Army 500 near the east edge; Belgrade (61) and Serbia's army 501 just across the wrap, near x 0.
+			g.Scalar("UPDATE Map SET x_axis=100,y_axis=6000 where CityID=61");
+			g.Scalar("INSERT INTO MapArmy (ID,x_axis,y_axis,CountryID,CityID,Services,Level,Number,Action) VALUES "
+				+ "(500,16300,6000,19,59,'A',1,10,0),(501,50,6200,20,61,'A',1,10,0)");
+			GOR gor = Gor;
+			gor.MAP.fMapX = 0;
+			gor.MAP.fMapY = 6000;
+			gor.MAP.MapRefresh();
+			g.Do("tap army 500", "tap army 501");
+			Assert.Equal(3, gor.iArmyActType);
+			Assert.True(gor.btn_actEditClickTrue.activeSelf);
+			g.Do("tap city 61");
+			Assert.Equal(2, gor.iArmyActType);
+			Assert.True(gor.btn_actEditClickTrue.activeSelf);
 		}
 	}
 }
