@@ -71,8 +71,8 @@ public class DataV1_0_0 : MonoBehaviour {
 		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'politique：activité',L4 = 'Política：Businese',L5 = 'Política：Businese',L6 = 'политики：businese',L7 = '[بوسنس]：سياسة',L8 = 'politik：businese',L9 = '方針：ビジネス' where Name = 'CountryPolicy3'");
 		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'politique：Industry',L4 = 'Política：La industria',L5 = 'Política：A indústria',L6 = 'политики：промышленность',L7 = 'الصناعة：سياسة',L8 = 'politik：industrie',L9 = '方針：工業' where Name = 'CountryPolicy4'");
 		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'politique：Empire',L4 = 'Política：El imperio',L5 = 'Política：empire',L6 = 'политики：империи',L7 = 'الإمبراطورية：سياسة',L8 = 'politik：Empire',L9 = '方針：帝国' where Name = 'CountryPolicy5'");
-		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'inland',L4 = 'Interior',L5 = 'Interior',L6 = 'по внутреннему',L7 = 'داخلي',L8 = 'die',L9 = '内陸' where Name = 'Place1'");
-		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'coastal',L4 = 'Coastal',L5 = 'Costeiras',L6 = 'в прибрежных районах',L7 = 'ساحلي',L8 = 'die',L9 = '沿岸' where Name = 'Place2'");
+		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'inland',L4 = 'Interior',L5 = 'Interior',L6 = 'по внутреннему',L7 = 'داخلي',L8 = 'binnenland',L9 = '内陸' where Name = 'Place1'");
+		IniS.ISE.DBCN("UPDATE TraText SET L3 = 'coastal',L4 = 'Coastal',L5 = 'Costeiras',L6 = 'в прибрежных районах',L7 = 'ساحلي',L8 = 'küste',L9 = '沿岸' where Name = 'Place2'");
 		//添加国家更新7个语言
 		IniS.ISE.DBCN("ALTER TABLE  Country ADD CountryN3 CHAR");
 		IniS.ISE.DBCN("ALTER TABLE  Country ADD CountryN4 CHAR");
@@ -192,7 +192,7 @@ public class DataV1_0_0 : MonoBehaviour {
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Colombo',CityName4 = 'Colombo',CityName5 = 'Colombo',CityName6 = 'Коломбо',CityName7 = 'كولومبو',CityName8 = 'Colombo',CityName9 = 'コロンボ' where CityID = '42'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Naypyidaw',CityName4 = 'Naypyidaw',CityName5 = 'Naypyidaw',CityName6 = 'Нейпьидо',CityName7 = 'نايبيداو',CityName8 = 'Naypyidaw',CityName9 = 'Naypyidaw' where CityID = '43'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Islamabad',CityName4 = 'Islamabad',CityName5 = 'Islamabad',CityName6 = 'Исламабад',CityName7 = 'إسلام أباد',CityName8 = 'Islamabad',CityName9 = 'イスラマバード' where CityID = '44'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Male',CityName4 = 'Malé',CityName5 = 'Malé',CityName6 = 'Мале',CityName7 = 'ماليه',CityName8 = 'Männlich',CityName9 = 'マレ' where CityID = '45'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Male',CityName4 = 'Malé',CityName5 = 'Malé',CityName6 = 'Мале',CityName7 = 'ماليه',CityName8 = 'Malé',CityName9 = 'マレ' where CityID = '45'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Kaboul',CityName4 = 'Kabul',CityName5 = 'Cabul',CityName6 = 'кабул',CityName7 = 'كابول',CityName8 = 'Kabul',CityName9 = 'カーブル' where CityID = '46'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Muscat',CityName4 = 'Muscat',CityName5 = 'Muscat',CityName6 = 'Маскат',CityName7 = 'مسقط',CityName8 = 'Muscat',CityName9 = 'マスカット' where CityID = '47'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Sanaa',CityName4 = 'Sanaa',CityName5 = 'SANA',CityName6 = 'Сана',CityName7 = 'صنعاء',CityName8 = 'In Sanaa',CityName9 = 'サナア' where CityID = '48'");
@@ -213,7 +213,7 @@ public class DataV1_0_0 : MonoBehaviour {
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Stockholm',CityName4 = 'Estocolmo',CityName5 = 'Stockholm',CityName6 = 'стокгольм',CityName7 = 'ستوكهولم',CityName8 = 'Stockholm',CityName9 = 'ストックホルム' where CityID = '63'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Copenhague',CityName4 = 'Copenhague',CityName5 = 'Copenhaga',CityName6 = 'копенгаген',CityName7 = 'كوبنهاغن',CityName8 = 'Kopenhagen',CityName9 = 'コペンハーゲン' where CityID = '64'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Reykjavik',CityName4 = 'Reykjavik',CityName5 = 'Reykjavik',CityName6 = 'рейкьявик',CityName7 = 'ريكيافيك',CityName8 = 'Reykjavik',CityName9 = 'レイキャビク' where CityID = '65'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Nuck',CityName4 = 'Nuuk',CityName5 = 'Nuuk',CityName6 = '努克',CityName7 = '努克',CityName8 = 'Nuuk',CityName9 = 'ヌークs' where CityID = '66'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Nuck',CityName4 = 'Nuuk',CityName5 = 'Nuuk',CityName6 = 'нуук',CityName7 = 'نوك',CityName8 = 'Nuuk',CityName9 = 'ヌーク' where CityID = '66'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Istanbul',CityName4 = 'Estambul',CityName5 = 'Istambul',CityName6 = 'стамбул',CityName7 = 'اسطنبول',CityName8 = 'Istanbul',CityName9 = 'イスタンブール' where CityID = '67'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Riyad',CityName4 = 'Riad',CityName5 = 'Riyadh',CityName6 = 'Эр - Рияд',CityName7 = 'الرياض',CityName8 = 'Riad',CityName9 = 'リヤド' where CityID = '68'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Le Caire',CityName4 = 'El Cairo',CityName5 = 'Cairo',CityName6 = 'Каир',CityName7 = 'القاهرة',CityName8 = 'Kairo',CityName9 = 'カイロ' where CityID = '69'");
@@ -231,9 +231,9 @@ public class DataV1_0_0 : MonoBehaviour {
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Khabarovsk',CityName4 = 'Khabarovsk',CityName5 = 'Khabarovsk',CityName6 = 'хабаровск',CityName7 = 'خاباروفسك',CityName8 = 'Chabarowsk',CityName9 = 'ハバロフスク' where CityID = '81'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Kemerovo',CityName4 = 'Kemerovo',CityName5 = 'Kemerovo',CityName6 = 'Кемерово',CityName7 = 'كيميروفو',CityName8 = 'Kemerowo',CityName9 = 'ケメロヴォ' where CityID = '82'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Washington',CityName4 = 'Washington',CityName5 = 'Washington',CityName6 = 'Вашингтон',CityName7 = 'واشنطن',CityName8 = 'Washington',CityName9 = 'ワシントン' where CityID = '83'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Anchorage',CityName4 = 'Anchorage',CityName5 = 'Anchorage',CityName6 = 'крепление',CityName7 = 'مرسى',CityName8 = 'Anchorage',CityName9 = 'アンカレッジ' where CityID = '84'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Anchorage',CityName4 = 'Anchorage',CityName5 = 'Anchorage',CityName6 = 'Анкоридж',CityName7 = 'أنكوريج',CityName8 = 'Anchorage',CityName9 = 'アンカレッジ' where CityID = '84'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'San Francisco',CityName4 = 'San Francisco',CityName5 = 'San Francisco',CityName6 = 'Сан - Франциско',CityName7 = 'سان فرانسيسكو',CityName8 = 'San Francisco',CityName9 = 'サンフランシスコ' where CityID = '85'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Seattle',CityName4 = '西雅图',CityName5 = 'Seattle',CityName6 = 'Сиэтл',CityName7 = 'سياتل',CityName8 = 'Seattle',CityName9 = 'シアトル' where CityID = '86'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Seattle',CityName4 = 'Seattle',CityName5 = 'Seattle',CityName6 = 'Сиэтл',CityName7 = 'سياتل',CityName8 = 'Seattle',CityName9 = 'シアトル' where CityID = '86'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Denver',CityName4 = 'Denver',CityName5 = 'Denver',CityName6 = 'Денвер',CityName7 = 'دنفر',CityName8 = 'Denver',CityName9 = 'デンバー' where CityID = '87'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Ottawa',CityName4 = 'Ottawa',CityName5 = 'Ottawa',CityName6 = 'оттава',CityName7 = 'أوتاوا',CityName8 = 'Ottawa',CityName9 = 'オタワ' where CityID = '88'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName3 = 'Calgary',CityName4 = 'Calgary',CityName5 = 'Calgary',CityName6 = 'Калгари',CityName7 = 'كالغاري',CityName8 = 'Calgary',CityName9 = 'カルガリー' where CityID = '89'");

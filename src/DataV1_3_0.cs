@@ -154,7 +154,7 @@ public class DataV1_3_0 : MonoBehaviour
 		// City 43 is renamed only in slot 9 and the new slots. Its position is left unchanged.
 		IniS.ISE.DBCN("UPDATE Map_Source SET CityName9 = 'ネピドー',CityName10 = 'Naypyitaw',CityName11 = 'Naypyitaw' where CityID = '43'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=11513.65,y_axis=5723.094,CityName10 = 'Islamabad',CityName11 = '이슬라마바드' where CityID = '44'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET Domain=45,x_axis=11535.99,y_axis=4290.589,CityName10 = 'Erkek',CityName11 = '남자' where CityID = '45'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET Domain=45,x_axis=11535.99,y_axis=4290.589,CityName10 = 'Male',CityName11 = '말레' where CityID = '45'");
 		// City 46 becomes the capital of country 41, another country that only gets a row later in
 		// this method.
 		IniS.ISE.DBCN("UPDATE Map_Source SET Capital=1,CountryID=41,x_axis=11344.76,y_axis=5780.382,CityName10 = 'Kabul',CityName11 = '카불' where CityID = '46'");
@@ -198,7 +198,7 @@ public class DataV1_3_0 : MonoBehaviour
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=9902.464,y_axis=7170.773,CityName10 = 'Moskova',CityName11 = '모스크바' where CityID = '78'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=10949.26,y_axis=7256.73,CityName10 = 'Yekaterinburg',CityName11 = '예카테린부르크' where CityID = '79'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=14094.92,y_axis=7725.526,CityName10 = 'Yakutsk',CityName11 = '야쿠츠크' where CityID = '80'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=14337.19,y_axis=6628.398,CityName10 = 'Khabarovsk',CityName11 = '로스앤젤레스' where CityID = '81'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=14337.19,y_axis=6628.398,CityName10 = 'Khabarovsk',CityName11 = '하바롭스크' where CityID = '81'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=12105.6,y_axis=7141.7,CityName10 = 'Kemerovo',CityName11 = 'Kemerovo' where CityID = '82'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=4681.259,y_axis=6020.35,CityName10 = 'Washington',CityName11 = '워싱턴' where CityID = '83'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=1378.963,y_axis=7637.508,CityName10 = 'Anchorage',CityName11 = 'Anchorage' where CityID = '84'");
@@ -225,7 +225,7 @@ public class DataV1_3_0 : MonoBehaviour
 		// ID.
 		IniS.ISE.DBCN("UPDATE Map_Source SET Domain=108,CityName10 = 'Miami',CityName11 = '마이애미' where CityID = '99'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=2955.795,y_axis=5845.16,CityName10 = 'Las Vegas',CityName11 = '라스베가스의' where CityID = '100'");
-		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=2810.795,y_axis=5748.402,CityName10 = 'Los Angeles',CityName11 = '라스베가스의' where CityID = '101'");
+		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=2810.795,y_axis=5748.402,CityName10 = 'Los Angeles',CityName11 = '로스앤젤레스' where CityID = '101'");
 		IniS.ISE.DBCN("UPDATE Map_Source SET x_axis=4819.412,y_axis=4311.646,CityName10 = 'Bogota',CityName11 = '보고타' where CityID = '102'");
 
 		// Colours are RGB channels from 0 to 255, written as quoted numbers here and as bare
@@ -325,7 +325,7 @@ public class DataV1_3_0 : MonoBehaviour
 		IniS.ISE.DBCN("INSERT INTO Map_Source (Capital,CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (1,122,122,9377.368,6361.322,37,'Bucharest','布加勒斯特','布加勒斯特','bucarest','Bucarest','Bucareste','бухарест','بوخارست','bukarest','ブカレスト','Bükreş','부카레스트',1,40,80,70,90,20000,0,0,1)");
 		IniS.ISE.DBCN("INSERT INTO Map_Source (Capital,CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (1,123,123,9269.778,5971.51,38,'Athens','雅典','雅典','athènes','Atenas','Atenas','в афинах','أثينا','athen','アテネ','Atina','아테네',2,40,80,70,100,20000,0,0,1)");
 		IniS.ISE.DBCN("INSERT INTO Map_Source (Capital,CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (1,124,124,9254.407,6250.306,39,'Sofia','索非亚','索菲亞','Sofia','Sofia','Sofia','софия','صوفيا','Sofia','ソフィア','Sofya','소피아',1,40,80,70,80,20000,0,0,1)");
-		IniS.ISE.DBCN("INSERT INTO Map_Source (CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (125,125,9335.517,7083.827,3,'Vilnius','维尔纽斯','維爾紐斯','Vilnius','Vilnius','Vilnius','вильнюс','فيلنيوس','Vilnius','ビリニュス','Sofya','빌뉴스',1,40,80,70,80,5000,0,0,1)");
+		IniS.ISE.DBCN("INSERT INTO Map_Source (CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (125,125,9335.517,7083.827,3,'Vilnius','维尔纽斯','維爾紐斯','Vilnius','Vilnius','Vilnius','вильнюс','فيلنيوس','Vilnius','ビリニュス','Vilnius','빌뉴스',1,40,80,70,80,5000,0,0,1)");
 		// Cities 126 and 128 both use Domain 57, the ID of existing city 57, and both belong to
 		// country 15.
 		IniS.ISE.DBCN("INSERT INTO Map_Source (CityID,Domain,x_axis,y_axis,CountryID,CityName0,CityName1,CityName2,CityName3,CityName4,CityName5,CityName6,CityName7,CityName8,CityName9,CityName10,CityName11,Place,Popularity,Agriculture,Industry,Business,Army,Forces,Navy,Recruit) VALUES (126,57,8717.194,6603.733,15,'Munich','慕尼黑','慕尼克','Munich','Munich','Munique','мюнхен','ميونخ','münchen','ミュンヘン','München','뮌헨',1,40,70,150,10,50000,0,0,1)");
