@@ -2,18 +2,16 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class GUIListItem : UnityEngine.MonoBehaviour {
+public class GUIListItem : MonoBehaviour {
     public GOR GOR;
-    public UnityEngine.GameObject ui_goCountryList_main;
-    public UnityEngine.GameObject pre_countryListItem;
-    public UnityEngine.UI.Image img_countryFlag;
-    public UnityEngine.UI.Text text_page;
+    public GameObject ui_goCountryList_main;
+    public GameObject pre_countryListItem;
+    public Image img_countryFlag;
+    public Text text_page;
 
     public int iPanelHeight;
     public int iPageAll;
     public int iPageNow;
-
-    public GUIListItem() { }
 
     public void ReadListContent() {
         string strSQL = "SELECT * FROM Country where  Status = '正常' order by CityNum DESC limit 10";
@@ -60,18 +58,18 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
             // panel 300 high.
             iPanelHeight += 30;
             int iPoolNum = GOR.POL.iGetPoolNum(GOR.POL.poolCountryInfoItem, pre_countryListItem);
-            GOR.POL.poolCountryInfoItem[iPoolNum].GetComponent<UnityEngine.RectTransform>().SetParent(ui_goCountryList_main.GetComponent<UnityEngine.RectTransform>());
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.localScale = new UnityEngine.Vector3(1, 1, 1);
+            GOR.POL.poolCountryInfoItem[iPoolNum].GetComponent<RectTransform>().SetParent(ui_goCountryList_main.GetComponent<RectTransform>());
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.localScale = new Vector3(1, 1, 1);
 
-            ui_goCountryList_main.GetComponent<UnityEngine.RectTransform>().sizeDelta = new UnityEngine.Vector2(0, iPanelHeight);
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.localPosition = new UnityEngine.Vector3(0, 0, 0);
+            ui_goCountryList_main.GetComponent<RectTransform>().sizeDelta = new Vector2(0, iPanelHeight);
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.localPosition = new Vector3(0, 0, 0);
 
             int iCountryID = GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("CountryID"));
             // Children 8-14 are flag, name, city count, army, armor, forces and navy. Flags are
             // indexed by CountryID, and the name column is chosen by the language index.
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(8).GetComponent<UnityEngine.UI.Image>().sprite = GOR.img_allFlag[iCountryID];
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(9).GetComponent<UnityEngine.UI.Text>().text = GOR.ISE.dbReader["CountryN" + GOR.iL].ToString();
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(10).GetComponent<UnityEngine.UI.Text>().text = GOR.ISE.dbReader["CityNum"].ToString();
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(8).GetComponent<Image>().sprite = GOR.img_allFlag[iCountryID];
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(9).GetComponent<Text>().text = GOR.ISE.dbReader["CountryN" + GOR.iL].ToString();
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(10).GetComponent<Text>().text = GOR.ISE.dbReader["CityNum"].ToString();
 
             // Each total is the garrison column in Map plus the MapArmy units with the matching
             // Services letter: A army, R armor, F forces, N navy.
@@ -86,7 +84,7 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
             if (Convert.ToString(GOR.ISE.sqlObj) != string.Empty) {
                 iArmyNum2 = Convert.ToInt32(GOR.ISE.sqlObj);
             }
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(11).GetComponent<UnityEngine.UI.Text>().text = Convert.ToString((iArmyNum + iArmyNum2));
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(11).GetComponent<Text>().text = Convert.ToString(iArmyNum + iArmyNum2);
 
             GOR.ISE.DBCS("SELECT sum(Armor) FROM Map where CountryID=" + iCountryID);
             int iArmorNum = 0, iArmorNum2 = 0;
@@ -97,7 +95,7 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
             if (Convert.ToString(GOR.ISE.sqlObj) != string.Empty) {
                 iArmorNum2 = Convert.ToInt32(GOR.ISE.sqlObj);
             }
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(12).GetComponent<UnityEngine.UI.Text>().text = Convert.ToString((iArmorNum + iArmorNum2));
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(12).GetComponent<Text>().text = Convert.ToString(iArmorNum + iArmorNum2);
 
             GOR.ISE.DBCS("SELECT sum(Forces) FROM Map where CountryID=" + iCountryID);
             int iForcesNum = 0, iForcesNum2 = 0;
@@ -108,7 +106,7 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
             if (Convert.ToString(GOR.ISE.sqlObj) != string.Empty) {
                 iForcesNum2 = Convert.ToInt32(GOR.ISE.sqlObj);
             }
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(13).GetComponent<UnityEngine.UI.Text>().text = Convert.ToString((iForcesNum + iForcesNum2));
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(13).GetComponent<Text>().text = Convert.ToString(iForcesNum + iForcesNum2);
 
             GOR.ISE.DBCS("SELECT sum(Navy) FROM Map where CountryID=" + iCountryID);
             int iNavyNum = 0, iNavyNum2 = 0;
@@ -119,7 +117,7 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
             if (Convert.ToString(GOR.ISE.sqlObj) != string.Empty) {
                 iNavyNum2 = Convert.ToInt32(GOR.ISE.sqlObj);
             }
-            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(14).GetComponent<UnityEngine.UI.Text>().text = Convert.ToString((iNavyNum + iNavyNum2));
+            GOR.POL.poolCountryInfoItem[iPoolNum].transform.GetChild(14).GetComponent<Text>().text = Convert.ToString(iNavyNum + iNavyNum2);
         }
         GOR.ISE.db.Close();
 
@@ -150,10 +148,8 @@ public class GUIListItem : UnityEngine.MonoBehaviour {
     }
 
 }
-public class GUIMapCity : UnityEngine.MonoBehaviour {
+public class GUIMapCity : MonoBehaviour {
     public GOR GOR;
-
-    public GUIMapCity() { }
 
     public void CityArmyRecruit() {
         if (GOR.iSelectCountryID == GOR.iPlayerCountryID) {
@@ -260,12 +256,12 @@ public class GUIMapCity : UnityEngine.MonoBehaviour {
             GOR.iSelectArmamentID = Convert.ToInt16(GOR.ISE.sqlObj);
             GOR.ISE.db.Close();
 
-            UnityEngine.Vector3 vMapCenter = new UnityEngine.Vector3(GOR.MAP.fMapX, GOR.MAP.fMapY, 0.0f);
-            UnityEngine.Vector3 cor = GOR.vSelectCity - vMapCenter;
+            Vector3 vMapCenter = new Vector3(GOR.MAP.fMapX, GOR.MAP.fMapY, 0.0f);
+            Vector3 cor = GOR.vSelectCity - vMapCenter;
             GOR.sp_rangeRader.SetActive(true);
             // The radar is placed at the city's offset from the map centre divided by 100. A city
             // at (500, 300) with the centre at (300, 100) lands at (2, 2).
-            GOR.sp_rangeRader.transform.localPosition = new UnityEngine.Vector3(cor.x / 100, cor.y / 100, 0);
+            GOR.sp_rangeRader.transform.localPosition = new Vector3(cor.x / 100, cor.y / 100, 0);
             GOR.ui_cityArmyMoveChoice.SetActive(false);
             GOR.ui_cityInfo.SetActive(false);
             GOR.goColFullScreen.SetActive(false);
@@ -275,18 +271,15 @@ public class GUIMapCity : UnityEngine.MonoBehaviour {
     }
 
 }
-public class GUIMsgSelect : UnityEngine.MonoBehaviour {
+public class GUIMsgSelect : MonoBehaviour {
     public GOR GOR;
     public GUIArmament GUIArmament;
     public int e;
     public string str;
     public int iBuyServices;
 
-    public GUIMsgSelect() { }
-
     public void ButtonTrue() {
-        int a = e;
-        switch (a) {
+        switch (e) {
             case 1:
                 BuyArmysUpdate(iBuyServices);
                 break;
@@ -309,18 +302,16 @@ public class GUIMsgSelect : UnityEngine.MonoBehaviour {
         GUIArmament.MenuSwitch(iBuyServices);
     }
 }
-public class GUIPolicy : UnityEngine.MonoBehaviour {
+public class GUIPolicy : MonoBehaviour {
     public GOR GOR;
-    public UnityEngine.UI.RawImage[] imgMenu;
-    public UnityEngine.GameObject[] goMenu;
-    public UnityEngine.UI.RawImage imgInsert;
-    public UnityEngine.Texture[] imgInsertGroup;
+    public RawImage[] imgMenu;
+    public GameObject[] goMenu;
+    public RawImage imgInsert;
+    public Texture[] imgInsertGroup;
 
     public int iSerLevel;
     public string sServices;
     public string sSer;
-
-    public GUIPolicy() { }
 
     /// <summary>
     /// s must be 0-3, and both arrays need at least four entries. Storing s lets the buy
@@ -338,10 +329,10 @@ public class GUIPolicy : UnityEngine.MonoBehaviour {
         }
 
         for (int i = 0; i < 4; i++) {
-            imgMenu[i].color = new UnityEngine.Color(0, 0, 0, 0.41f);
+            imgMenu[i].color = new Color(0, 0, 0, 0.41f);
             goMenu[i].gameObject.SetActive(false);
         }
-        imgMenu[s].color = new UnityEngine.Color(0, 0.2f, 0.6f, 1);
+        imgMenu[s].color = new Color(0, 0.2f, 0.6f, 1);
         goMenu[s].gameObject.SetActive(true);
     }
 
@@ -456,17 +447,15 @@ public class GUIButtonImage : Image
 	/// the first raycast.
 	/// </summary>
 	public override bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera) {
-		bool ret = ccollider.OverlapPoint(screenPoint);
-		return ret;
+		return ccollider.OverlapPoint(screenPoint);
 	}
 }
-public class HistoryMain : UnityEngine.MonoBehaviour {
+public class HistoryMain : MonoBehaviour {
 	public GOR GOR;
 
-	public HistoryMain() { }
-	public void ExeEven(string iDate) {
+	public void ExeEven(string sDate) {
         int iMsg = 1;
-        switch (iDate) {
+        switch (sDate) {
             // Keys use the "YYYY - MM" form produced by the strftime in IniDataPlay. Any other
             // date sets the text but shows nothing.
             case "2050 - 01":
@@ -491,7 +480,7 @@ public class HistoryMain : UnityEngine.MonoBehaviour {
         GOR.goColFullScreen.SetActive(true);
     }
 }
-public class IniMain : UnityEngine.MonoBehaviour {
+public class IniMain : MonoBehaviour {
     public GOR GOR;
 
     public int iPlayerPGDP;
@@ -499,8 +488,6 @@ public class IniMain : UnityEngine.MonoBehaviour {
     public int iPlayerIGDP;
     public int iPlayerBGDP;
     public int iPlayerRGDP;
-
-    public IniMain() { }
 
     /// <summary>
     /// The database connection and GORInitialize come first, and the rest runs only when the game
