@@ -33,12 +33,12 @@ public class AIWar : MonoBehaviour {
 		ConHeight = 0;
 		// The report pool is rewound each turn, so report items are reused from the start.
 		GOR.POL.index = 0;
-		CleadInfo();
+		ClearInfo();
 		Arms();
 		DispatchTroops();
 	}
 	
-	public void CleadInfo(){
+	public void ClearInfo(){
 		GOR.SYS.GSetFalseALL(GOR.ui_situation_main);
 		GOR.MAP.ActEditQuit();
 		GOR.goColFullScreen.SetActive(true);
@@ -172,12 +172,12 @@ public class AIWar : MonoBehaviour {
 						GOR.ISE.dbReader3.Read();
 						ECouName = GOR.ISE.dbReader3["CountryN"+GOR.iL].ToString();
 						
-						int ECaALevel = System.Convert.ToInt32(GOR.g_sArmyAPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("ALevel"))]);	
-                        int ECaRLevel = System.Convert.ToInt32(GOR.g_sArmyRPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("RLevel"))]);
-                        int ECaFLevel = System.Convert.ToInt32(GOR.g_sArmyFPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("FLevel"))]);
-                        int ECaNLevel = System.Convert.ToInt32(GOR.g_sArmyNPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("NLevel"))]);
+						int ECaAPower = System.Convert.ToInt32(GOR.g_sArmyAPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("ALevel"))]);	
+                        int ECaRPower = System.Convert.ToInt32(GOR.g_sArmyRPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("RLevel"))]);
+                        int ECaFPower = System.Convert.ToInt32(GOR.g_sArmyFPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("FLevel"))]);
+                        int ECaNPower = System.Convert.ToInt32(GOR.g_sArmyNPower[GOR.ISE.dbReader3.GetInt16(GOR.ISE.dbReader3.GetOrdinal("NLevel"))]);
                         
-                        EArmyATK = ecaa*ECaALevel+ecar*ECaRLevel+ecaf*ECaFLevel+ecan*ECaNLevel;
+                        EArmyATK = ecaa*ECaAPower+ecar*ECaRPower+ecaf*ECaFPower+ecan*ECaNPower;
 						// Attacker loss is ArmyNumber * (defence / attack) / 10, times a whole
 						// number from 0 to 3. Random.Range on ints leaves out the upper bound, so
 						// a quarter of the time there is no loss at all. Example: 100 troops,
@@ -193,7 +193,7 @@ public class AIWar : MonoBehaviour {
 						// Defender loss uses the same form, with the roles turned round. When the
 						// city has no troops at all it stays at 1, so any army can take an empty
 						// city.
-						carmyloss = (float)(peca * ((float)ArmyATK/(float)EArmyATK))/10 * (Random.Range(0, 4));
+						carmyloss = peca * ((float)ArmyATK/(float)EArmyATK)/10 * (Random.Range(0, 4));
 					}
 					
 						if(ECouID == GOR.iPlayerCountryID){
@@ -313,14 +313,14 @@ public class AIWar : MonoBehaviour {
 							GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and CountryID not in (SELECT CountryID FROM Country_update where Aliance = "+CAliance+")");						
 						}
 						while(GOR.ISE.dbReader4.Read()){
-							int SECITY = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));
+							int ECitID = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));
 							float axis = GOR.ISE.dbReader4.GetFloat(GOR.ISE.dbReader4.GetOrdinal("x_axis"));
 							float axis2 = GOR.ISE.dbReader4.GetFloat(GOR.ISE.dbReader4.GetOrdinal("y_axis"));
 							Vector3 SiAxis = new Vector3(axis,axis2,0);
 							float CTC = Vector3.Distance(CSiAxis, SiAxis);
 							if(CTC<min){
 								min = CTC;
-								SECity = SECITY;
+								SECity = ECitID;
 							}
 						}
 					}
@@ -346,14 +346,14 @@ public class AIWar : MonoBehaviour {
 								GOR.ISE.DBCR4("SELECT CityID,x_axis,y_axis FROM Map_update where CountryID != "+CouID+" and CountryID not in (SELECT CountryID FROM Country_update where Aliance = "+CAliance+")");						
 							}
 							while(GOR.ISE.dbReader4.Read()){
-								int SECITY = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));
+								int ECitID = GOR.ISE.dbReader4.GetInt16(GOR.ISE.dbReader4.GetOrdinal("CityID"));
 								float axis = GOR.ISE.dbReader4.GetFloat(GOR.ISE.dbReader4.GetOrdinal("x_axis"));
 								float axis2 = GOR.ISE.dbReader4.GetFloat(GOR.ISE.dbReader4.GetOrdinal("y_axis"));
 								Vector3 SiAxis = new Vector3(axis,axis2,0);
 								float CTC = Vector3.Distance(CSiAxis, SiAxis);
 								if(CTC<min){
 									min = CTC;
-									SECity = SECITY;
+									SECity = ECitID;
 								}
 							}
 						}

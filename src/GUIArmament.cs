@@ -79,7 +79,7 @@ public class GUIArmament : MonoBehaviour
 			{
                 // The row ID is used directly as an index into img_armament, so the sprite array
                 // must cover every Armament ID.
-                img_activeIMG.sprite = this.GOR.img_armament [ (int)GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("ID")) ];
+                img_activeIMG.sprite = this.GOR.img_armament [ GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("ID")) ];
 				text_activeTypeName.text = GOR.ISE.dbReader[ "Type0" ].ToString();
                 text_activeLevel.text = GOR.g_sArmyLevel[iSerLevel];
 				text_activePrice.text = GOR.ISE.dbReader[ "Price" ].ToString();
@@ -92,7 +92,7 @@ public class GUIArmament : MonoBehaviour
             GOR.ISE.DBCR( "SELECT * FROM Armament where Services0 = '" + sServices + "' and Level = " + (iSerLevel+1) );
 			if ( GOR.ISE.dbReader.Read() )
 			{
-                img_upgradeIMG.sprite = this.GOR.img_armament [ (int)GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("ID")) ];
+                img_upgradeIMG.sprite = this.GOR.img_armament [ GOR.ISE.dbReader.GetInt16(GOR.ISE.dbReader.GetOrdinal("ID")) ];
                 text_upgradeTypeName.text = GOR.ISE.dbReader[ "Type0" ].ToString();
                 text_upgradeLevel.text = GOR.g_sArmyLevel[iSerLevel+1];
                 text_upgradePrice.text = GOR.ISE.dbReader[ "Price" ].ToString();
