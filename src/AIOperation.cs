@@ -146,10 +146,10 @@ public class AIOperation : MonoBehaviour {
 			}else{
 				GOR.ISE.DBCS("SELECT sum(Business) FROM Map_update where CountryID = "+thisCountryID);
 			}
-			string isMoney = System.Convert.ToString(GOR.ISE.sqlObj);
+			string sMoney = System.Convert.ToString(GOR.ISE.sqlObj);
 			// A country with no provinces gets NULL from sum, an empty string, and no income.
-			if(isMoney!=string.Empty){
-				iMoney = System.Convert.ToInt32(isMoney);
+			if(sMoney!=string.Empty){
+				iMoney = System.Convert.ToInt32(sMoney);
 				// Income is Business times 20, scaled by what the four GDP settings leave; e.g.
 				// Business 50 with settings summing to 40 gives 1000*60/100 = 600.
 				GOR.ISE.DBCN("UPDATE Country_update SET Money = Money+"+iMoney*20+"*(100-PGDP-AGDP-IGDP-BGDP)/100 where CountryN0!='Walker' and CountryID = "+thisCountryID);

@@ -55,13 +55,13 @@ public class EditGameCity : MonoBehaviour {
 		if (current.isMouse && (current.clickCount == 2))
 		{
 			Destroy(goNewCity);
-			Vector3 goObjMain = new Vector3(GOR.MAP.fMapX,GOR.MAP.fMapY,0);
+			Vector3 vMapCentre = new Vector3(GOR.MAP.fMapX,GOR.MAP.fMapY,0);
 			Vector3 mousePos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 			// Screen world units are scaled by 100 / iScale into map units and added to the map
 			// offset; with iScale 50, a cursor at x 3 adds 6.
-			Vector3 goObj0 = new Vector3(mousePos.x * 100 / GOR.MAP.iScale,mousePos.y * 100 / GOR.MAP.iScale,0);
+			Vector3 vMouseOffset = new Vector3(mousePos.x * 100 / GOR.MAP.iScale,mousePos.y * 100 / GOR.MAP.iScale,0);
 
-			Vector3 vMapAdd = goObjMain + goObj0;
+			Vector3 vMapAdd = vMapCentre + vMouseOffset;
 			// The map wraps horizontally over 16384 units, so x is folded back into 0..16384 once;
 			// y is not wrapped.
 			if(vMapAdd.x < 0){

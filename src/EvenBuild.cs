@@ -60,10 +60,10 @@ public class EvenBuild : MonoBehaviour {
 			int iCityBusiness = GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Business"));
 			GOR.text_cityBusiness.text = GOR.LangSystem.Business [GOR.iL]+iCityBusiness;
 
-			int iCityBusiness2 = GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Recruit"));
+			int iCityRecruit = GOR.ISE.dbReader.GetInt32 (GOR.ISE.dbReader.GetOrdinal ("Recruit"));
 			// A city with Recruit set earns nothing; otherwise income is Business * 20 *
 			// iPlayerRGDP / 100, so Business 10 and RGDP 50 gives 100.
-			if (iCityBusiness2 == 0) {
+			if (iCityRecruit == 0) {
 				GOR.text_cityIncome.text = GOR.LangSystem.Income [GOR.iL] + iCityBusiness * 20 * GOR.IniMain.iPlayerRGDP * 0.01;
 				GOR.toggle_cityRecruit.isOn = false;
 			} else {

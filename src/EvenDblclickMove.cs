@@ -42,8 +42,8 @@ public class EvenDblclickMove: MonoBehaviour {
 		Vector3 v3D2Click= Camera.main.ScreenToWorldPoint(Input.mousePosition);
 		// Screen-to-world offsets are scaled by 100 / iScale; at iScale 2 a world offset of 3
 		// becomes 150 map units.
-		Vector3 v3Size2048 = new Vector3 (v3D2Click.x * 100 / GOR.MAP.iScale, v3D2Click.y * 100 / GOR.MAP.iScale, 0);
-		Vector3 vMapUnitCX = vMapUnitNX + v3Size2048;
+		Vector3 v3ClickOffset = new Vector3 (v3D2Click.x * 100 / GOR.MAP.iScale, v3D2Click.y * 100 / GOR.MAP.iScale, 0);
+		Vector3 vMapUnitCX = vMapUnitNX + v3ClickOffset;
 	
 		Vector3 vOverUnit = new Vector3(vMapUnitCX.x-16384, vMapUnitCX.y, 0);
 		Vector3 vOverUnit2 = new Vector3(vMapUnitCX.x+16384, vMapUnitCX.y, 0);

@@ -132,7 +132,8 @@ public class GOR : MonoBehaviour
 	//Temp
 	public int iL;
 	/// <summary>
-	/// Map mode selects the scenario: 0, 1 or 2 as listed.
+	/// Map mode as the map scripts read it: 0 viewing, 1 deploying from the selected city, 2 ordering
+	/// the selected army.
 	/// </summary>
 	public int iMapMode;//0=一五＆三大戰 1=冰河世紀 2=1945
 

@@ -178,11 +178,11 @@ public class GUIArmyAct : MonoBehaviour
     public void ArmyAttackCity()
     {
         int m_iChgMap = 0;
-        StarAttackParticle(GOR.vSelectCity, GOR.goSelectObject.transform.parent.transform);
+        StartAttackParticle(GOR.vSelectCity, GOR.goSelectObject.transform.parent.transform);
         // Loss scales with the power ratio and a random factor; Random.Range(0, 4) on ints returns
         // 0 to 3, so a quarter of attacks cost nothing. Example: 100 troops, enemy power 200, own
         // power 100, roll 3 gives 100 * 2 / 10 * 3 = 60.
-        float m_iSelectLoass = GOR.iSelectArmyNum  * ((float)GOR.iBeSelectArmyPower / (float)GOR.iSelectArmyPower) / 10 * Random.Range(0, 4);
+        float m_fSelectLoass = GOR.iSelectArmyNum  * ((float)GOR.iBeSelectArmyPower / (float)GOR.iSelectArmyPower) / 10 * Random.Range(0, 4);
         //計算我軍被打掉的數量
         int m_iCityArmysNum = GOR.iCityArmysNum + GOR.iCityArmorNum + GOR.iCityForcesNum + GOR.iCityNavyNum;
         //計算敵軍的數量
@@ -205,9 +205,9 @@ public class GUIArmyAct : MonoBehaviour
                     if (goSelectArmy.name != "Over")
                         if (System.Convert.ToInt32(goSelectArmy.name) == GOR.iSelectArmyID)
                         {
-                            goSelectArmy.transform.GetChild(0).GetComponent<TextMesh>().text = "-" + (int)m_iSelectLoass;
+                            goSelectArmy.transform.GetChild(0).GetComponent<TextMesh>().text = "-" + (int)m_fSelectLoass;
                             goSelectArmy.transform.GetChild(3).GetComponent<TextMesh>().text
-                                = GOR.sSelectArmyServices + (GOR.iSelectArmyNum - (int)m_iSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iSelectArmyLv];
+                                = GOR.sSelectArmyServices + (GOR.iSelectArmyNum - (int)m_fSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iSelectArmyLv];
                             break;
                         }
                 }
@@ -226,9 +226,9 @@ public class GUIArmyAct : MonoBehaviour
         GOR.ISE.db.Open();
         // A float loss below 1 still passes this test, and the update then subtracts its truncated
         // value, 0.
-        if (m_iSelectLoass != 0)
+        if (m_fSelectLoass != 0)
         {
-            if (m_iSelectLoass >= GOR.iSelectArmyNum)
+            if (m_fSelectLoass >= GOR.iSelectArmyNum)
             {
                 //我軍死光光了 刪除該軍隊
                 GOR.ISE.DBCN(" DELETE FROM MapArmy Where ID =" + GOR.iSelectArmyID);
@@ -237,7 +237,7 @@ public class GUIArmyAct : MonoBehaviour
             else
             {
                 //我軍尚未被打死 減少數量 恢復行軍
-                GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1, Number = Number-" + (int)m_iSelectLoass + " Where ID =" + GOR.iSelectArmyID);
+                GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1, Number = Number-" + (int)m_fSelectLoass + " Where ID =" + GOR.iSelectArmyID);
                 goSelectArmy.transform.GetChild(1).GetComponent<SpriteRenderer>().color = new Color(255f / 255f, 255f / 255f, 255f / 255f, 1f);
                 // Renaming to "Over" both marks the unit as having acted and hides it from the
                 // name-to-ID searches, which skip that name before parsing.
@@ -347,12 +347,12 @@ public class GUIArmyAct : MonoBehaviour
     }
     public void ArmyAttackArmy()
     {
-        StarAttackParticle(GOR.vBeSelectArmy, GOR.goSelectObject.transform.parent.transform);
-        float m_iSelectLoass = GOR.iSelectArmyNum * ((float) GOR.iBeSelectArmyPower / (float)GOR.iSelectArmyPower) / 10 * Random.Range(0, 4);
+        StartAttackParticle(GOR.vBeSelectArmy, GOR.goSelectObject.transform.parent.transform);
+        float m_fSelectLoass = GOR.iSelectArmyNum * ((float) GOR.iBeSelectArmyPower / (float)GOR.iSelectArmyPower) / 10 * Random.Range(0, 4);
         //計算我軍被打掉的數量
         if (GOR.iCityArmysNum == 0) GOR.iCityArmysNum = 1;
 
-        float m_iBeSelectLoass = GOR.iCityArmysNum * ((float)GOR.iSelectArmyPower / (float)GOR.iBeSelectArmyPower) / 10 * Random.Range(0, 4);
+        float m_fBeSelectLoass = GOR.iCityArmysNum * ((float)GOR.iSelectArmyPower / (float)GOR.iBeSelectArmyPower) / 10 * Random.Range(0, 4);
         //計算敵軍被打掉的數量
 
         for (int k = 0; k < 4; k++)
@@ -365,9 +365,9 @@ public class GUIArmyAct : MonoBehaviour
                     if (goSelectArmy.name != "Over")
                         if (System.Convert.ToInt32(goSelectArmy.name) == GOR.iSelectArmyID)
                         {
-                            goSelectArmy.transform.GetChild(0).GetComponent<TextMesh>().text = "-" + (int)m_iSelectLoass;
+                            goSelectArmy.transform.GetChild(0).GetComponent<TextMesh>().text = "-" + (int)m_fSelectLoass;
                             goSelectArmy.transform.GetChild(3).GetComponent<TextMesh>().text 
-                                = GOR.sSelectArmyServices + (GOR.iSelectArmyNum - (int)m_iSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iSelectArmyLv];
+                                = GOR.sSelectArmyServices + (GOR.iSelectArmyNum - (int)m_fSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iSelectArmyLv];
                             break;
                         }
                 }
@@ -375,9 +375,9 @@ public class GUIArmyAct : MonoBehaviour
             }
         }
 
-        GOR.textBeSelectArmyLoass.text = "-" + (int)m_iBeSelectLoass;
+        GOR.textBeSelectArmyLoass.text = "-" + (int)m_fBeSelectLoass;
 
-        GOR.textBeSelectArmyNum.text = GOR.sBeSelectArmyServices + (GOR.iBeSelectArmyNum - (int)m_iBeSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iBeSelectArmyLv];
+        GOR.textBeSelectArmyNum.text = GOR.sBeSelectArmyServices + (GOR.iBeSelectArmyNum - (int)m_fBeSelectLoass) + "\n" + GOR.g_sArmyLevel[GOR.iBeSelectArmyLv];
 
 
         Invoke("StopAttackParticle",2f);
@@ -387,9 +387,9 @@ public class GUIArmyAct : MonoBehaviour
    
         //改變軍隊數量
         GOR.ISE.db.Open();
-        if (m_iSelectLoass != 0)
+        if (m_fSelectLoass != 0)
         {
-            if (m_iSelectLoass >= GOR.iSelectArmyNum)
+            if (m_fSelectLoass >= GOR.iSelectArmyNum)
             {
                 //我軍死光光了 刪除該軍隊
                 GOR.ISE.DBCN(" DELETE FROM MapArmy Where ID =" + GOR.iSelectArmyID);
@@ -399,7 +399,7 @@ public class GUIArmyAct : MonoBehaviour
             {
 
                 //我軍尚未被打死 減少數量 恢復行軍
-                GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1, Number = Number-" + (int)m_iSelectLoass + " Where ID =" + GOR.iSelectArmyID);
+                GOR.ISE.DBCN("UPDATE MapArmy SET Action = 1, Number = Number-" + (int)m_fSelectLoass + " Where ID =" + GOR.iSelectArmyID);
                 goSelectArmy.transform.GetChild(1).GetComponent<SpriteRenderer>().color = new Color(255f / 255f, 255f / 255f, 255f / 255f, 1f);
                 goSelectArmy.name = "Over";
             }
@@ -413,12 +413,12 @@ public class GUIArmyAct : MonoBehaviour
             goSelectArmy.name = "Over";
         }
         //改變敵軍隊數量
-        if (m_iBeSelectLoass != 0)
+        if (m_fBeSelectLoass != 0)
         {
 
             // Compared with the adjusted count, so a defender read as zero is removed on any
             // nonzero loss.
-            if (m_iBeSelectLoass >= GOR.iCityArmysNum)
+            if (m_fBeSelectLoass >= GOR.iCityArmysNum)
             {
                 //軍隊殲滅 刪除數量
                 GOR.ISE.DBCN(" DELETE FROM MapArmy Where ID =" + GOR.iBeSelectArmyID);
@@ -427,7 +427,7 @@ public class GUIArmyAct : MonoBehaviour
             else
             {
                 //敵軍尚未被打死 減少數量
-                GOR.ISE.DBCN("UPDATE MapArmy SET Number = Number-" + (int)m_iBeSelectLoass + " Where ID =" + GOR.iBeSelectArmyID);
+                GOR.ISE.DBCN("UPDATE MapArmy SET Number = Number-" + (int)m_fBeSelectLoass + " Where ID =" + GOR.iBeSelectArmyID);
             }
 
 
@@ -475,7 +475,7 @@ public class GUIArmyAct : MonoBehaviour
 
 
     //開始動畫
-    public void StarAttackParticle(Vector3 vSelectObject,Transform vSelectMapUnit)
+    public void StartAttackParticle(Vector3 vSelectObject,Transform vSelectMapUnit)
     {
         // The explosion is placed halfway between the selected army and the target, then scaled
         // and shifted by the map origin into world units (divided by 100).

@@ -35,13 +35,13 @@ public class GUIGlobalMap : MonoBehaviour
         for (int i = 0; i < goGlobalDomain.transform.childCount; i++)
         {
 
-            string m_xenos = goGlobalDomain.transform.GetChild(i).name;
+            string m_sDomain = goGlobalDomain.transform.GetChild(i).name;
             // The owner of an arbitrary city in the domain is taken as the reference owner.
-            GOR.ISE.DBCS("SELECT CountryID FROM Map where Domain =" + m_xenos + " limit 1 ");
+            GOR.ISE.DBCS("SELECT CountryID FROM Map where Domain =" + m_sDomain + " limit 1 ");
             string m_sDomainCountryID = System.Convert.ToString(GOR.ISE.sqlObj);
 
             //有非同國的城市
-            GOR.ISE.DBCR("SELECT CityID FROM Map where Domain =" + m_xenos + " and CountryID !=" + m_sDomainCountryID + " limit 1");
+            GOR.ISE.DBCR("SELECT CityID FROM Map where Domain =" + m_sDomain + " and CountryID !=" + m_sDomainCountryID + " limit 1");
             // A domain split between countries is shown in translucent white rather than one
             // owner's colour.
             if (GOR.ISE.dbReader.Read())

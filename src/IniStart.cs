@@ -296,10 +296,9 @@ public class IniStart : MonoBehaviour
 		int sysLanguage = PlayerPrefs.GetInt("Language", 0);
 		ISE.DBCR("SELECT CountryID FROM Country_Source where CountryN" + sysLanguage + "= '" + dropdown_country.captionText.text.Replace("'", "''") + "'");
 		ISE.dbReader.Read();
-		int CountryID = ISE.dbReader.GetInt16(ISE.dbReader.GetOrdinal("CountryID")); 
+		iSelectCountryID = ISE.dbReader.GetInt16(ISE.dbReader.GetOrdinal("CountryID"));
 		ISE.dbReader.Close();
 		ISE.db.Close();
-		iSelectCountryID = CountryID;
 	}
 	/// <summary>
 	/// 国家列表构造
@@ -367,18 +366,18 @@ public class IniStart : MonoBehaviour
     /// </summary>
     public void ShareGame()
     { 
-        ShareContent contentss = new ShareContent();
-        contentss.SetTitleUrl("https://play.google.com/store/apps/details?id=com.example.game");
-        contentss.SetSiteUrl("https://play.google.com/store/apps/details?id=com.example.game");
-        contentss.SetUrl("https://play.google.com/store/apps/details?id=com.example.game");
-        contentss.SetMusicUrl("https://play.google.com/store/apps/details?id=com.example.game");
-        contentss.SetImageUrl("https://images.example/share/Saving1.jpg");
-        contentss.SetText("Wisdom,love,this is the light of our night.");
-        contentss.SetTitle("Wisdom,love,this is the light of our night.");
-        contentss.SetSite("Wisdom,love,this is the light of our night.");
-        contentss.SetComment("Wisdom,love,this is the light of our night.");
-        contentss.SetShareType((int)ContentType.Webpage);
-        ssdk.ShowPlatformList(null, contentss, 100, 100);
+        ShareContent content = new ShareContent();
+        content.SetTitleUrl("https://play.google.com/store/apps/details?id=com.example.game");
+        content.SetSiteUrl("https://play.google.com/store/apps/details?id=com.example.game");
+        content.SetUrl("https://play.google.com/store/apps/details?id=com.example.game");
+        content.SetMusicUrl("https://play.google.com/store/apps/details?id=com.example.game");
+        content.SetImageUrl("https://images.example/share/Saving1.jpg");
+        content.SetText("Wisdom,love,this is the light of our night.");
+        content.SetTitle("Wisdom,love,this is the light of our night.");
+        content.SetSite("Wisdom,love,this is the light of our night.");
+        content.SetComment("Wisdom,love,this is the light of our night.");
+        content.SetShareType((int)ContentType.Webpage);
+        ssdk.ShowPlatformList(null, content, 100, 100);
     }
     private void ShareResultHandler(int reqID, ResponseState state, PlatformType type, Hashtable result)
     {
